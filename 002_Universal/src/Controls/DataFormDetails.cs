@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using System.Data;
+using Universal.UI.Components;
 
 namespace Universal.Controls
 {
@@ -530,14 +531,14 @@ namespace Universal.Controls
         /// Applies ValidationRule to every bound control, marks each failing control with
         /// LightSalmon and clears that mark from passing ones. ValidateOnNull checks only null or
         /// DBNull in the data source. ValidateOnEmptyString checks only the trimmed text shown by
-        /// the control. ValidateAll checks both. Any other rule except NoValidation checks both,
+        /// the control. ValidateAll checks both. Any other rule except ValidationOff checks both,
         /// but only for controls listed in ValidationControls. For example, a TextBox holding three
         /// spaces whose column also stores three spaces is flagged under ValidateAll but passes
         /// under ValidateOnNull.
         /// </summary>
         protected virtual void OnValidateControl()
         {
-            if (_validationRule == ValidationRule.NoValidation)
+            if (_validationRule == ValidationRule.ValidationOff)
             {
                 return;
             }
@@ -775,7 +776,7 @@ namespace Universal.Controls
         protected override void OnLoad(EventArgs e)
         {
             // Throws before base.OnLoad, so Load handlers never run without access.
-            if (Permission == Security.Permission.NoAcceess)
+            if (Permission == Security.Permission.AccessDenied)
             {
                 throw new Exception("Access denied");
             }
@@ -824,7 +825,7 @@ namespace Universal.Controls
         }
         public virtual bool ShowDialog(string propertyName, ref object value)
         {
-            // Runs OnLoad before the window exists so the NoAcceess check fires early.
+            // Runs OnLoad before the window exists so the AccessDenied check fires early.
             // Form.ShowDialog later calls OnLoad again, so overrides of OnLoad run twice on this
             // path.
             OnLoad(EventArgs.Empty);

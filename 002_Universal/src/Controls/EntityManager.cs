@@ -21,11 +21,6 @@ namespace Universal.Controls
         Update = 2,
     }
     /// <summary>
-    /// Metoda koja nece sadrzati nijedan argument, niti vracuti nesto
-    /// </summary>
-    public delegate void Del();
-
-    /// <summary>
     /// Handler for a change of edit mode, with no extra event data.
     /// </summary>
     public delegate void EditModeChangedEventHandler(object sender, EventArgs e);

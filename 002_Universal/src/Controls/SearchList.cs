@@ -628,9 +628,19 @@ namespace Universal.Controls
 
     }
 
+    /// <summary>
+    /// The combo box inside a SearchList, reached through SearchList.ComboBox.
+    /// </summary>
+    [ToolboxItem(false)]
+    public class SearchListComboBox : ComboBox
+    {
+    }
 
-
-
-
-
+    /// <summary>
+    /// The code text box inside a SearchList, reached through SearchList.TextBox.
+    /// </summary>
+    [ToolboxItem(false)]
+    public class SearchListTextBox : TextBox
+    {
+    }
 }

@@ -2,7 +2,6 @@ using System;
 
 namespace Universal.Controls
 {
-    public delegate void LinkButtonClickDelegate(EventArgs e);
     /// <summary>
     /// Dialog contract; each overload returns true when the dialog is accepted.
     /// </summary>
@@ -28,6 +27,21 @@ namespace Universal.Controls
         ValidateOnEmptyString = 2,
         ValidateAll = 3,
         CustomValidate = 4,
+    }
+
+    /// <summary>
+    /// Thrown when a bound control fails the form's ValidationRule; Control is the first invalid
+    /// control in tab order.
+    /// </summary>
+    public class ValidationRuleException : Exception
+    {
+        public ValidationRuleException(System.Windows.Forms.Control control, string message)
+            : base(message)
+        {
+            Control = control;
+        }
+
+        public System.Windows.Forms.Control Control { get; private set; }
     }
 
 }
