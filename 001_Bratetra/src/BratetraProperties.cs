@@ -1,4 +1,4 @@
-using Universal.Controls;
+using Universal;
 
 namespace Bratetra
 {

@@ -10,7 +10,53 @@ namespace Bratetra.Data {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
+        public partial class DrzavaRow : global::System.Data.DataRow {
+            private DrzavaDataTable tableDrzava;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DrzavaRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableDrzava = ((DrzavaDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public short drzavaID {
+                get {
+                    return ((short)(this[this.tableDrzava.drzavaIDColumn]));
+                }
+                set {
+                    this[this.tableDrzava.drzavaIDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string drzavaNaziv {
+                get {
+                    try {
+                        return ((string)(this[this.tableDrzava.drzavaNazivColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'drzavaNaziv\' in table \'Drzava\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDrzava.drzavaNazivColumn] = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
         public partial class RasaRow : global::System.Data.DataRow {
+            
+            private RasaDataTable tableRasa;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal RasaRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableRasa = ((RasaDataTable)(this.Table));
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public short rasaID {

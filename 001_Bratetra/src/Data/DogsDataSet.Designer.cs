@@ -7,10 +7,206 @@ namespace Bratetra.Data {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class DogsDataSet : global::System.Data.DataSet {
+        private DrzavaDataTable tableDrzava;
+        
+        private RasaDataTable tableRasa;
+        
+        private FCIGrupaDataTable tableFCIGrupa;
+        
+        private KatalogDataTable tableKatalog;
+        
+        private KategorijaDataTable tableKategorija;
+        
+        private KinoloskoDrustvoDataTable tableKinoloskoDrustvo;
+        
+        private MestoDataTable tableMesto;
+        
+        private PasDataTable tablePas;
+        
+        private PolDataTable tablePol;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DogsDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public DrzavaDataTable Drzava {
+            get {
+                return this.tableDrzava;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public RasaDataTable Rasa {
+            get {
+                return this.tableRasa;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public FCIGrupaDataTable FCIGrupa {
+            get {
+                return this.tableFCIGrupa;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public KatalogDataTable Katalog {
+            get {
+                return this.tableKatalog;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public KategorijaDataTable Kategorija {
+            get {
+                return this.tableKategorija;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public KinoloskoDrustvoDataTable KinoloskoDrustvo {
+            get {
+                return this.tableKinoloskoDrustvo;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public MestoDataTable Mesto {
+            get {
+                return this.tableMesto;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public PasDataTable Pas {
+            get {
+                return this.tablePas;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public PolDataTable Pol {
+            get {
+                return this.tablePol;
+            }
+        }
+        
+        /// <summary>
+        ///Relations are made without constraints, because the forms fill only the tables they show.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "DogsDataSet";
+            this.tableDrzava = new DrzavaDataTable();
+            base.Tables.Add(this.tableDrzava);
+            this.tableRasa = new RasaDataTable();
+            base.Tables.Add(this.tableRasa);
+            this.tableFCIGrupa = new FCIGrupaDataTable();
+            base.Tables.Add(this.tableFCIGrupa);
+            this.tableKatalog = new KatalogDataTable();
+            base.Tables.Add(this.tableKatalog);
+            this.tableKategorija = new KategorijaDataTable();
+            base.Tables.Add(this.tableKategorija);
+            this.tableKinoloskoDrustvo = new KinoloskoDrustvoDataTable();
+            base.Tables.Add(this.tableKinoloskoDrustvo);
+            this.tableMesto = new MestoDataTable();
+            base.Tables.Add(this.tableMesto);
+            this.tablePas = new PasDataTable();
+            base.Tables.Add(this.tablePas);
+            this.tablePol = new PolDataTable();
+            base.Tables.Add(this.tablePol);
+            this.Relations.Add(new global::System.Data.DataRelation("FCIGrupaRasa", new global::System.Data.DataColumn[] {
+                        this.tableFCIGrupa.fciGrupaIDColumn}, new global::System.Data.DataColumn[] {
+                        this.tableRasa.fciGrupaIDColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("RasaPas", new global::System.Data.DataColumn[] {
+                        this.tableRasa.rasaIDColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePas.rasaIDColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("KatalogPas", new global::System.Data.DataColumn[] {
+                        this.tableKatalog.katalogIDColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePas.katalogIDColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("KategorijaPas", new global::System.Data.DataColumn[] {
+                        this.tableKategorija.kategorijaIDColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePas.kategorijaIDColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("MestoKinoloskoDrustvo", new global::System.Data.DataColumn[] {
+                        this.tableMesto.mestoIDColumn}, new global::System.Data.DataColumn[] {
+                        this.tableKinoloskoDrustvo.mestoIDColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("DrzavaMesto", new global::System.Data.DataColumn[] {
+                        this.tableDrzava.drzavaIDColumn}, new global::System.Data.DataColumn[] {
+                        this.tableMesto.drzavaIDColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("MestoPas", new global::System.Data.DataColumn[] {
+                        this.tableMesto.mestoIDColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePas.OdgajivacMestoIDColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("MestoPas1", new global::System.Data.DataColumn[] {
+                        this.tableMesto.mestoIDColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePas.VlasnikMestoIDColumn}, false));
+            this.Relations.Add(new global::System.Data.DataRelation("PolPas", new global::System.Data.DataColumn[] {
+                        this.tablePol.polIDColumn}, new global::System.Data.DataColumn[] {
+                        this.tablePas.polIDColumn}, false));
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class KatalogDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnkatalogID;
+            private global::System.Data.DataColumn columnkataloskiBroj;
+            private global::System.Data.DataColumn columnnazivKataloga;
+            private KatalogRowChangeEventHandler ax;
+            private KatalogRowChangeEventHandler ay;
+            private KatalogRowChangeEventHandler az;
+            private KatalogRowChangeEventHandler ba;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public KatalogDataTable() {
+                this.TableName = "Katalog";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn katalogIDColumn {
+                get {
+                    return this.columnkatalogID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn kataloskiBrojColumn {
+                get {
+                    return this.columnkataloskiBroj;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn nazivKatalogaColumn {
+                get {
+                    return this.columnnazivKataloga;
+                }
+            }
             
             /// <summary>
             ///Represents the event raised when the KatalogRow is changed.
@@ -760,6 +956,676 @@ namespace Bratetra.Data {
                 this.columntelefon.MaxLength = 50;
                 this.columnemail.MaxLength = 50;
                 this.columnweb.MaxLength = 100;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new KinoloskoDrustvoRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(KinoloskoDrustvoRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class DrzavaDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columndrzavaID;
+            private global::System.Data.DataColumn columndrzavaNaziv;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public DrzavaDataTable() {
+                this.TableName = "Drzava";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn drzavaIDColumn {
+                get {
+                    return this.columndrzavaID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn drzavaNazivColumn {
+                get {
+                    return this.columndrzavaNaziv;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columndrzavaID = new global::System.Data.DataColumn("drzavaID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndrzavaID);
+                this.columndrzavaNaziv = new global::System.Data.DataColumn("drzavaNaziv", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndrzavaNaziv);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columndrzavaID}, true));
+                this.columndrzavaID.AutoIncrement = true;
+                this.columndrzavaID.AllowDBNull = false;
+                this.columndrzavaID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new DrzavaRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(DrzavaRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class RasaDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnrasaID;
+            private global::System.Data.DataColumn columnrasaNaziv;
+            private global::System.Data.DataColumn columnfciGrupaID;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public RasaDataTable() {
+                this.TableName = "Rasa";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn rasaIDColumn {
+                get {
+                    return this.columnrasaID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn rasaNazivColumn {
+                get {
+                    return this.columnrasaNaziv;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn fciGrupaIDColumn {
+                get {
+                    return this.columnfciGrupaID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnrasaID = new global::System.Data.DataColumn("rasaID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnrasaID);
+                this.columnrasaNaziv = new global::System.Data.DataColumn("rasaNaziv", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnrasaNaziv);
+                this.columnfciGrupaID = new global::System.Data.DataColumn("fciGrupaID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfciGrupaID);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnrasaID}, true));
+                this.columnrasaID.AutoIncrement = true;
+                this.columnrasaID.AllowDBNull = false;
+                this.columnrasaID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new RasaRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(RasaRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class FCIGrupaDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnfciGrupaID;
+            private global::System.Data.DataColumn columnfciGrupaNaziv;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public FCIGrupaDataTable() {
+                this.TableName = "FCIGrupa";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn fciGrupaIDColumn {
+                get {
+                    return this.columnfciGrupaID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn fciGrupaNazivColumn {
+                get {
+                    return this.columnfciGrupaNaziv;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnfciGrupaID = new global::System.Data.DataColumn("fciGrupaID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfciGrupaID);
+                this.columnfciGrupaNaziv = new global::System.Data.DataColumn("fciGrupaNaziv", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfciGrupaNaziv);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnfciGrupaID}, true));
+                this.columnfciGrupaID.AutoIncrement = true;
+                this.columnfciGrupaID.AllowDBNull = false;
+                this.columnfciGrupaID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new FCIGrupaRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(FCIGrupaRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class MestoDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnmestoID;
+            private global::System.Data.DataColumn columndrzavaID;
+            private global::System.Data.DataColumn columnmestoNaziv;
+            private global::System.Data.DataColumn columnpostanskiBroj;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public MestoDataTable() {
+                this.TableName = "Mesto";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn mestoIDColumn {
+                get {
+                    return this.columnmestoID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn drzavaIDColumn {
+                get {
+                    return this.columndrzavaID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn mestoNazivColumn {
+                get {
+                    return this.columnmestoNaziv;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn postanskiBrojColumn {
+                get {
+                    return this.columnpostanskiBroj;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnmestoID = new global::System.Data.DataColumn("mestoID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnmestoID);
+                this.columndrzavaID = new global::System.Data.DataColumn("drzavaID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndrzavaID);
+                this.columnmestoNaziv = new global::System.Data.DataColumn("mestoNaziv", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnmestoNaziv);
+                this.columnpostanskiBroj = new global::System.Data.DataColumn("postanskiBroj", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpostanskiBroj);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnmestoID}, true));
+                this.columnmestoID.AutoIncrement = true;
+                this.columnmestoID.AllowDBNull = false;
+                this.columnmestoID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new MestoRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(MestoRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class PasDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnpasID;
+            private global::System.Data.DataColumn columnkatalogID;
+            private global::System.Data.DataColumn columnJRBroj;
+            private global::System.Data.DataColumn columnrasaID;
+            private global::System.Data.DataColumn columnpolID;
+            private global::System.Data.DataColumn columnkategorijaID;
+            private global::System.Data.DataColumn columnIme;
+            private global::System.Data.DataColumn columnDatumRodjenja;
+            private global::System.Data.DataColumn columnImeOca;
+            private global::System.Data.DataColumn columnJRBrojOca;
+            private global::System.Data.DataColumn columnImeMajke;
+            private global::System.Data.DataColumn columnJRBrojMajke;
+            private global::System.Data.DataColumn columnOdgajivacIme;
+            private global::System.Data.DataColumn columnOdgajivacPrezime;
+            private global::System.Data.DataColumn columnOdgajivacMestoID;
+            private global::System.Data.DataColumn columnOdgajivacUlica;
+            private global::System.Data.DataColumn columnVlasnikIme;
+            private global::System.Data.DataColumn columnVlasnikPrezime;
+            private global::System.Data.DataColumn columnVlasnikMestoID;
+            private global::System.Data.DataColumn columnVlasnikUlica;
+            private global::System.Data.DataColumn columnplacaSe;
+            private global::System.Data.DataColumn columnfciGrupaNaziv;
+            private global::System.Data.DataColumn columnrasaNaziv;
+            private global::System.Data.DataColumn columnpolNaziv;
+            private global::System.Data.DataColumn columnkategorijaNaziv;
+            private global::System.Data.DataColumn columnodgajivacMesto;
+            private global::System.Data.DataColumn columnodgajivacDrzava;
+            private global::System.Data.DataColumn columnvlasnikMesto;
+            private global::System.Data.DataColumn columnvlasnikDrzava;
+            private global::System.Data.DataColumn columnfciGrupaID;
+            private global::System.Data.DataColumn columnodgajivacDrzavaID;
+            private global::System.Data.DataColumn columnvlasnikDrzavaID;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public PasDataTable() {
+                this.TableName = "Pas";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn pasIDColumn {
+                get {
+                    return this.columnpasID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn katalogIDColumn {
+                get {
+                    return this.columnkatalogID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn JRBrojColumn {
+                get {
+                    return this.columnJRBroj;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn rasaIDColumn {
+                get {
+                    return this.columnrasaID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn polIDColumn {
+                get {
+                    return this.columnpolID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn kategorijaIDColumn {
+                get {
+                    return this.columnkategorijaID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ImeColumn {
+                get {
+                    return this.columnIme;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn DatumRodjenjaColumn {
+                get {
+                    return this.columnDatumRodjenja;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ImeOcaColumn {
+                get {
+                    return this.columnImeOca;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn JRBrojOcaColumn {
+                get {
+                    return this.columnJRBrojOca;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ImeMajkeColumn {
+                get {
+                    return this.columnImeMajke;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn JRBrojMajkeColumn {
+                get {
+                    return this.columnJRBrojMajke;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn OdgajivacImeColumn {
+                get {
+                    return this.columnOdgajivacIme;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn OdgajivacPrezimeColumn {
+                get {
+                    return this.columnOdgajivacPrezime;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn OdgajivacMestoIDColumn {
+                get {
+                    return this.columnOdgajivacMestoID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn OdgajivacUlicaColumn {
+                get {
+                    return this.columnOdgajivacUlica;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn VlasnikImeColumn {
+                get {
+                    return this.columnVlasnikIme;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn VlasnikPrezimeColumn {
+                get {
+                    return this.columnVlasnikPrezime;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn VlasnikMestoIDColumn {
+                get {
+                    return this.columnVlasnikMestoID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn VlasnikUlicaColumn {
+                get {
+                    return this.columnVlasnikUlica;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn placaSeColumn {
+                get {
+                    return this.columnplacaSe;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn fciGrupaNazivColumn {
+                get {
+                    return this.columnfciGrupaNaziv;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn rasaNazivColumn {
+                get {
+                    return this.columnrasaNaziv;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn polNazivColumn {
+                get {
+                    return this.columnpolNaziv;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn kategorijaNazivColumn {
+                get {
+                    return this.columnkategorijaNaziv;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn odgajivacMestoColumn {
+                get {
+                    return this.columnodgajivacMesto;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn odgajivacDrzavaColumn {
+                get {
+                    return this.columnodgajivacDrzava;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn vlasnikMestoColumn {
+                get {
+                    return this.columnvlasnikMesto;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn vlasnikDrzavaColumn {
+                get {
+                    return this.columnvlasnikDrzava;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn fciGrupaIDColumn {
+                get {
+                    return this.columnfciGrupaID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn odgajivacDrzavaIDColumn {
+                get {
+                    return this.columnodgajivacDrzavaID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn vlasnikDrzavaIDColumn {
+                get {
+                    return this.columnvlasnikDrzavaID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnpasID = new global::System.Data.DataColumn("pasID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpasID);
+                this.columnkatalogID = new global::System.Data.DataColumn("katalogID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnkatalogID);
+                this.columnJRBroj = new global::System.Data.DataColumn("JRBroj", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnJRBroj);
+                this.columnrasaID = new global::System.Data.DataColumn("rasaID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnrasaID);
+                this.columnpolID = new global::System.Data.DataColumn("polID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpolID);
+                this.columnkategorijaID = new global::System.Data.DataColumn("kategorijaID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnkategorijaID);
+                this.columnIme = new global::System.Data.DataColumn("Ime", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIme);
+                this.columnDatumRodjenja = new global::System.Data.DataColumn("DatumRodjenja", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDatumRodjenja);
+                this.columnImeOca = new global::System.Data.DataColumn("ImeOca", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnImeOca);
+                this.columnJRBrojOca = new global::System.Data.DataColumn("JRBrojOca", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnJRBrojOca);
+                this.columnImeMajke = new global::System.Data.DataColumn("ImeMajke", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnImeMajke);
+                this.columnJRBrojMajke = new global::System.Data.DataColumn("JRBrojMajke", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnJRBrojMajke);
+                this.columnOdgajivacIme = new global::System.Data.DataColumn("OdgajivacIme", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOdgajivacIme);
+                this.columnOdgajivacPrezime = new global::System.Data.DataColumn("OdgajivacPrezime", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOdgajivacPrezime);
+                this.columnOdgajivacMestoID = new global::System.Data.DataColumn("OdgajivacMestoID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOdgajivacMestoID);
+                this.columnOdgajivacUlica = new global::System.Data.DataColumn("OdgajivacUlica", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOdgajivacUlica);
+                this.columnVlasnikIme = new global::System.Data.DataColumn("VlasnikIme", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVlasnikIme);
+                this.columnVlasnikPrezime = new global::System.Data.DataColumn("VlasnikPrezime", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVlasnikPrezime);
+                this.columnVlasnikMestoID = new global::System.Data.DataColumn("VlasnikMestoID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVlasnikMestoID);
+                this.columnVlasnikUlica = new global::System.Data.DataColumn("VlasnikUlica", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVlasnikUlica);
+                this.columnplacaSe = new global::System.Data.DataColumn("placaSe", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnplacaSe);
+                this.columnfciGrupaNaziv = new global::System.Data.DataColumn("fciGrupaNaziv", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfciGrupaNaziv);
+                this.columnrasaNaziv = new global::System.Data.DataColumn("rasaNaziv", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnrasaNaziv);
+                this.columnpolNaziv = new global::System.Data.DataColumn("polNaziv", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpolNaziv);
+                this.columnkategorijaNaziv = new global::System.Data.DataColumn("kategorijaNaziv", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnkategorijaNaziv);
+                this.columnodgajivacMesto = new global::System.Data.DataColumn("odgajivacMesto", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnodgajivacMesto);
+                this.columnodgajivacDrzava = new global::System.Data.DataColumn("odgajivacDrzava", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnodgajivacDrzava);
+                this.columnvlasnikMesto = new global::System.Data.DataColumn("vlasnikMesto", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnvlasnikMesto);
+                this.columnvlasnikDrzava = new global::System.Data.DataColumn("vlasnikDrzava", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnvlasnikDrzava);
+                this.columnfciGrupaID = new global::System.Data.DataColumn("fciGrupaID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfciGrupaID);
+                this.columnodgajivacDrzavaID = new global::System.Data.DataColumn("odgajivacDrzavaID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnodgajivacDrzavaID);
+                this.columnvlasnikDrzavaID = new global::System.Data.DataColumn("vlasnikDrzavaID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnvlasnikDrzavaID);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnpasID}, true));
+                this.columnpasID.AutoIncrement = true;
+                this.columnpasID.AllowDBNull = false;
+                this.columnpasID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PasRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PasRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class PolDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnpolID;
+            private global::System.Data.DataColumn columnpolNaziv;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public PolDataTable() {
+                this.TableName = "Pol";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn polIDColumn {
+                get {
+                    return this.columnpolID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn polNazivColumn {
+                get {
+                    return this.columnpolNaziv;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnpolID = new global::System.Data.DataColumn("polID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpolID);
+                this.columnpolNaziv = new global::System.Data.DataColumn("polNaziv", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpolNaziv);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnpolID}, true));
+                this.columnpolID.AutoIncrement = true;
+                this.columnpolID.AllowDBNull = false;
+                this.columnpolID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PolRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PolRow);
             }
         }
     }
