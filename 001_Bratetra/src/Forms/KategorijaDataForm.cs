@@ -116,7 +116,7 @@ namespace Bratetra.Forms
             // redniBrojTextBoxEx
             // 
             this.redniBrojTextBoxEx.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.MainBindingSource, "redniBroj", true));
-            this.redniBrojTextBoxEx.FilterType = Universal.Controls.TextBoxEx.TextBoxExFilterType.Numeric;
+            this.redniBrojTextBoxEx.FilterType = Universal.Controls.TextBoxEx.TextBoxExFilterType.PositiveWholeNumber;
             this.redniBrojTextBoxEx.Location = new System.Drawing.Point(124, 42);
             this.redniBrojTextBoxEx.MaxLength = 2;
             this.redniBrojTextBoxEx.Name = "redniBrojTextBoxEx";

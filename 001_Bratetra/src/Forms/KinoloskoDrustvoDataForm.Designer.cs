@@ -256,7 +256,7 @@ namespace Bratetra.Forms
             this.MinimizeBox = false;
             this.MinimumSize = new System.Drawing.Size(585, 281);
             this.Name = "KinoloskoDrustvoDataForm";
-            this.Permission = ((Universal.Security.Permission)(Universal.Security.Permission.Edit));
+            this.Permission = ((Universal.Security.Permission)(Universal.Security.Permission.UpdateInsert));
             this.Text = "Kinološko društvo";
             this.Load += new System.EventHandler(this.KinoloskoDrustvoDataForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dogsDataSet)).EndInit();

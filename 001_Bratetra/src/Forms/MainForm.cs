@@ -5,10 +5,8 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Bratetra.Exception;
 using Bratetra.Global;
 using Bratetra.Reports;
-using Bratetra.UserControls;
 
 using Universal.UI.Components;
 using Bratetra.Data;

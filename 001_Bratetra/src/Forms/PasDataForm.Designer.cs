@@ -67,6 +67,8 @@ namespace Bratetra.Forms
             this.rasaSearchList = new Universal.Controls.SearchList();
             this.kategorijaSearchList = new Universal.Controls.SearchList();
             this.kategorijaBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.fciGrupaBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.rasaBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.odgajivacGroupBox = new System.Windows.Forms.GroupBox();
             this.odgajivacDrzavaIDSearchList = new Universal.Controls.SearchList();
             this.drzavaBindingSource1 = new System.Windows.Forms.BindingSource(this.components);
@@ -113,6 +115,8 @@ namespace Bratetra.Forms
             this.BodyPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.MainBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.kategorijaBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fciGrupaBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rasaBindingSource)).BeginInit();
             this.odgajivacGroupBox.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.drzavaBindingSource1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.mestoBindingSource)).BeginInit();
@@ -527,18 +531,19 @@ namespace Bratetra.Forms
             this.fciGrupaSearchList.ComboBox.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
             this.fciGrupaSearchList.ComboBox.BackColor = System.Drawing.SystemColors.Window;
             this.fciGrupaSearchList.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.MainBindingSource, "fciGrupaID", true));
-            this.fciGrupaSearchList.DataSource = this.dogsDataSet;
-            this.fciGrupaSearchList.DisplayMember = "FCIGrupa.fciGrupaNaziv";
+            this.fciGrupaSearchList.DataSource = this.fciGrupaBindingSource;
+            this.fciGrupaSearchList.DisplayMember = "fciGrupaNaziv";
             this.fciGrupaSearchList.InnerBackColor = System.Drawing.SystemColors.Window;
             this.fciGrupaSearchList.Location = new System.Drawing.Point(102, 13);
             this.fciGrupaSearchList.Name = "fciGrupaSearchList";
             this.fciGrupaSearchList.Size = new System.Drawing.Size(277, 21);
-            this.fciGrupaSearchList.Style = Universal.Controls.SearchList.SearchListStyle.ComboBox;
+            this.fciGrupaSearchList.Style = Universal.Controls.SearchList.SearchListStyle.ComboBoxAndButton;
             this.fciGrupaSearchList.TabIndex = 0;
             this.fciGrupaSearchList.Text = "searchList1";
             this.fciGrupaSearchList.TextBox.Visible = false;
-            this.fciGrupaSearchList.TextMember = "FCIGrupa.fciGrupaID";
-            this.fciGrupaSearchList.ValueMember = "FCIGrupa.fciGrupaID";
+            this.fciGrupaSearchList.TextMember = "fciGrupaID";
+            this.fciGrupaSearchList.ValueMember = "fciGrupaID";
+            this.fciGrupaSearchList.SelectedValueChanged += new System.EventHandler(this.fciGrupaSearchList_SelectedValueChanged);
             this.fciGrupaSearchList.LinkButtonClick += new Universal.Controls.LinkButtonClickDelegate(this.fciGrupaSearchList_LinkButtonClick);
             // 
             // rasaSearchList
@@ -548,18 +553,18 @@ namespace Bratetra.Forms
             this.rasaSearchList.ComboBox.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
             this.rasaSearchList.ComboBox.BackColor = System.Drawing.SystemColors.Window;
             this.rasaSearchList.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.MainBindingSource, "rasaID", true));
-            this.rasaSearchList.DataSource = this.dogsDataSet;
-            this.rasaSearchList.DisplayMember = "FCIGrupa.FCIGrupaRasa.rasaNaziv";
+            this.rasaSearchList.DataSource = this.rasaBindingSource;
+            this.rasaSearchList.DisplayMember = "rasaNaziv";
             this.rasaSearchList.InnerBackColor = System.Drawing.SystemColors.Window;
             this.rasaSearchList.Location = new System.Drawing.Point(102, 40);
             this.rasaSearchList.Name = "rasaSearchList";
             this.rasaSearchList.Size = new System.Drawing.Size(277, 21);
-            this.rasaSearchList.Style = Universal.Controls.SearchList.SearchListStyle.ComboBox;
+            this.rasaSearchList.Style = Universal.Controls.SearchList.SearchListStyle.ComboBoxAndButton;
             this.rasaSearchList.TabIndex = 1;
             this.rasaSearchList.Text = "searchList2";
             this.rasaSearchList.TextBox.Visible = false;
-            this.rasaSearchList.TextMember = "FCIGrupa.FCIGrupaRasa.rasaID";
-            this.rasaSearchList.ValueMember = "FCIGrupa.FCIGrupaRasa.rasaID";
+            this.rasaSearchList.TextMember = "rasaID";
+            this.rasaSearchList.ValueMember = "rasaID";
             this.rasaSearchList.LinkButtonClick += new Universal.Controls.LinkButtonClickDelegate(this.rasaSearchList_LinkButtonClick);
             // 
             // kategorijaSearchList
@@ -575,7 +580,7 @@ namespace Bratetra.Forms
             this.kategorijaSearchList.Location = new System.Drawing.Point(102, 146);
             this.kategorijaSearchList.Name = "kategorijaSearchList";
             this.kategorijaSearchList.Size = new System.Drawing.Size(277, 21);
-            this.kategorijaSearchList.Style = Universal.Controls.SearchList.SearchListStyle.ComboBox;
+            this.kategorijaSearchList.Style = Universal.Controls.SearchList.SearchListStyle.ComboBoxAndButton;
             this.kategorijaSearchList.TabIndex = 5;
             this.kategorijaSearchList.Text = "searchList2";
             this.kategorijaSearchList.TextBox.Visible = false;
@@ -587,6 +592,16 @@ namespace Bratetra.Forms
             // 
             this.kategorijaBindingSource.DataMember = "Kategorija";
             this.kategorijaBindingSource.DataSource = this.dogsDataSet;
+            // 
+            // fciGrupaBindingSource
+            // 
+            this.fciGrupaBindingSource.DataMember = "FCIGrupa";
+            this.fciGrupaBindingSource.DataSource = this.dogsDataSet;
+            // 
+            // rasaBindingSource
+            // 
+            this.rasaBindingSource.DataMember = "Rasa";
+            this.rasaBindingSource.DataSource = this.dogsDataSet;
             // 
             // odgajivacGroupBox
             // 
@@ -625,7 +640,7 @@ namespace Bratetra.Forms
             this.odgajivacDrzavaIDSearchList.Location = new System.Drawing.Point(62, 65);
             this.odgajivacDrzavaIDSearchList.Name = "odgajivacDrzavaIDSearchList";
             this.odgajivacDrzavaIDSearchList.Size = new System.Drawing.Size(257, 21);
-            this.odgajivacDrzavaIDSearchList.Style = Universal.Controls.SearchList.SearchListStyle.ComboBox;
+            this.odgajivacDrzavaIDSearchList.Style = Universal.Controls.SearchList.SearchListStyle.ComboBoxAndButton;
             this.odgajivacDrzavaIDSearchList.TabIndex = 2;
             this.odgajivacDrzavaIDSearchList.Text = "searchList4";
             this.odgajivacDrzavaIDSearchList.TextBox.Visible = false;
@@ -704,7 +719,7 @@ namespace Bratetra.Forms
             this.vlasnikDrzavaIDSearchList.Location = new System.Drawing.Point(62, 66);
             this.vlasnikDrzavaIDSearchList.Name = "vlasnikDrzavaIDSearchList";
             this.vlasnikDrzavaIDSearchList.Size = new System.Drawing.Size(257, 21);
-            this.vlasnikDrzavaIDSearchList.Style = Universal.Controls.SearchList.SearchListStyle.ComboBox;
+            this.vlasnikDrzavaIDSearchList.Style = Universal.Controls.SearchList.SearchListStyle.ComboBoxAndButton;
             this.vlasnikDrzavaIDSearchList.TabIndex = 2;
             this.vlasnikDrzavaIDSearchList.Text = "searchList4";
             this.vlasnikDrzavaIDSearchList.TextBox.Visible = false;
@@ -776,7 +791,7 @@ namespace Bratetra.Forms
             // 
             this.placaSeCheckBox.BackColor = System.Drawing.Color.Transparent;
             this.placaSeCheckBox.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.placaSeCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.MainBindingSource, "placaSe", true));
+            this.placaSeCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.MainBindingSource, "placaSe", true));
             this.placaSeCheckBox.Location = new System.Drawing.Point(402, 301);
             this.placaSeCheckBox.Name = "placaSeCheckBox";
             this.placaSeCheckBox.Size = new System.Drawing.Size(86, 24);
@@ -823,6 +838,8 @@ namespace Bratetra.Forms
             this.BodyPanel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.MainBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.kategorijaBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.fciGrupaBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rasaBindingSource)).EndInit();
             this.odgajivacGroupBox.ResumeLayout(false);
             this.odgajivacGroupBox.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.drzavaBindingSource1)).EndInit();
@@ -866,6 +883,8 @@ namespace Bratetra.Forms
         private Bratetra.Data.DogsDataSetTableAdapters.MestoTableAdapter mestoTableAdapter;
         private System.Windows.Forms.BindingSource mestoBindingSource1;
         private System.Windows.Forms.BindingSource kategorijaBindingSource;
+        private System.Windows.Forms.BindingSource fciGrupaBindingSource;
+        private System.Windows.Forms.BindingSource rasaBindingSource;
         private Bratetra.Data.DogsDataSetTableAdapters.KategorijaTableAdapter kategorijaTableAdapter;
         private System.Windows.Forms.CheckBox placaSeCheckBox;
         private System.Windows.Forms.ComboBox polIDComboBox;

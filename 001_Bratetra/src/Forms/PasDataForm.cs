@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Xml.Serialization;
 using Bratetra.Data.DogsDataSetTableAdapters;
-using Universal.Utils;
 using LicenceManager;
 using Bratetra.Global;
 using System.Drawing.Printing;
@@ -42,7 +41,8 @@ namespace Bratetra.Forms
             pasTableAdapter.Fill(dogsDataSet.Pas, Program.MyProgramProperties.katalogID);
 
             // Run the country handlers by hand once the lookups are filled, so each town list
-            // starts filtered to the country of the loaded row.
+            // starts filtered to the country of the loaded row; likewise the breed list to its group.
+            fciGrupaSearchList_SelectedValueChanged(this, new EventArgs());
             odgajivacDrzavaIDSearchList_SelectedValueChanged(this, new EventArgs());
             vlasnikDrzavaIDSearchList_SelectedValueChanged(this, new EventArgs());
 
@@ -100,6 +100,15 @@ namespace Bratetra.Forms
             return base.OnSave(savingObject);
         }
         
+        /// <summary>
+        /// Limits the breed list to the chosen FCI group, for example "fciGrupaID = 1".
+        /// </summary>
+        private void fciGrupaSearchList_SelectedValueChanged(object sender, EventArgs e)
+        {
+            if (fciGrupaSearchList.SelectedValue != null)
+                rasaBindingSource.Filter = "fciGrupaID = " + fciGrupaSearchList.SelectedValue.ToString();
+        }
+
         /// <summary>
         /// Limits the breeder town list to the chosen country, for example "drzavaID = 3". With no
         /// selection, the previous filter stays in place.

@@ -1,0 +1,126 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using Bratetra.Data.DogsDataSetTableAdapters;
+using Universal;
+using Universal.Controls;
+
+namespace Bratetra.Forms
+{
+    /// <summary>
+    /// Record form with a grid over one table of the shared DogsDataSet. It reads its tables when it
+    /// opens, writes saves and deletes through the table's adapter and keeps its layout between runs.
+    /// </summary>
+    public class MainDataFormGridView : DataFormDetailsGrid
+    {
+        protected Bratetra.Data.DogsDataSet dogsDataSet;
+        protected TableAdapter _tableAdapter;
+        private DataTable _dataTable;
+
+        public MainDataFormGridView()
+        {
+            dogsDataSet = Global.Data.MainDataSet;
+        }
+
+        /// <summary>
+        /// The table the form edits; setting it also picks the adapter that saves it.
+        /// </summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public DataTable DataTable
+        {
+            get { return _dataTable; }
+            set
+            {
+                _dataTable = value;
+                _tableAdapter = Global.Data.GetTableAdapter(value);
+            }
+        }
+
+        /// <summary>
+        /// ShowDialog(propertyName, ref value) runs OnLoad before the window exists and the window
+        /// runs it again, so the data and the saved layout are read only the first time.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            bool firstLoad = !_onLoadPassed;
+
+            base.OnLoad(e);
+
+            if (firstLoad)
+            {
+                OnLoadData();
+                InitializeText();
+                SetProperties(Program.MyProgramProperties.DataForms[Name]);
+            }
+        }
+
+        /// <summary>
+        /// Subclasses fill their tables first; the grid is then bound, which makes its columns.
+        /// </summary>
+        protected override void OnLoadData()
+        {
+            dataGridEx.DataGridView.DataSource = MainBindingSource;
+
+            base.OnLoadData();
+        }
+
+        /// <summary>
+        /// Sets captions once the grid has its columns.
+        /// </summary>
+        protected virtual void InitializeText()
+        {
+        }
+
+        /// <summary>
+        /// Re-reads the saved row where the database adds to it what the form does not hold.
+        /// </summary>
+        protected virtual void RefreshData()
+        {
+        }
+
+        /// <summary>
+        /// A failed validation shows its message and keeps the record open for correction.
+        /// </summary>
+        protected override bool OnSave(object savingObject)
+        {
+            try
+            {
+                base.OnSave(savingObject);
+            }
+            catch (ValidationRuleException ex)
+            {
+                MessageBox.Show(ex.Message);
+                return false;
+            }
+
+            _tableAdapter.Update(DataTable);
+            RefreshData();
+
+            return true;
+        }
+
+        protected override bool OnDelete()
+        {
+            base.OnDelete();
+            _tableAdapter.Update(DataTable);
+
+            return true;
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            DataFormProperties properties = GetProperties();
+            if (Program.MyProgramProperties.DataForms.Contains(Name))
+            {
+                Program.MyProgramProperties.DataForms[Name] = properties;
+            }
+            else
+            {
+                Program.MyProgramProperties.DataForms.Add(properties);
+            }
+
+            base.OnFormClosed(e);
+        }
+    }
+}
