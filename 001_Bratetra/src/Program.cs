@@ -1,5 +1,9 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
+using System.Xml.Serialization;
+using Bratetra.Data;
+using Bratetra.Forms;
 
 namespace Bratetra
 {
@@ -12,9 +16,34 @@ namespace Bratetra
         /// </summary>
         public static bool TrailOptionOn = true;
 
+        /// <summary>
+        /// The properties (the chosen catalogue, the forms' layouts) are read at start from the
+        /// program's folder and written back at exit.
+        /// </summary>
         [STAThread]
         static void Main()
         {
+            Application.EnableVisualStyles();
+
+            string propertiesFile = Path.Combine(Application.StartupPath, "BratetraProperties.xml");
+            XmlSerializer serializer = new XmlSerializer(typeof(BratetraProperties));
+            if (File.Exists(propertiesFile))
+            {
+                using (StreamReader reader = new StreamReader(propertiesFile))
+                {
+                    MyProgramProperties = (BratetraProperties)serializer.Deserialize(reader);
+                }
+            }
+
+            // The splash fades in and out while a thread beside it opens the database, creating
+            // it where it is missing.
+            Application.Run(new AboutForm(delegate { Database.Open().Dispose(); }));
+            Application.Run(new MainForm());
+
+            using (StreamWriter writer = new StreamWriter(propertiesFile))
+            {
+                serializer.Serialize(writer, MyProgramProperties);
+            }
         }
     }
 }

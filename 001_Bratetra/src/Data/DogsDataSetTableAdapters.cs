@@ -127,12 +127,18 @@ namespace Bratetra.Data.DogsDataSetTableAdapters
         {
             SelectCommandText = "SELECT p.*, g.fciGrupaNaziv, r.rasaNaziv, pl.polNaziv, k.kategorijaNaziv, om.mestoNaziv AS odgajivacMesto, "
                 + "od.drzavaNaziv AS odgajivacDrzava, vm.mestoNaziv AS vlasnikMesto, vd.drzavaNaziv AS vlasnikDrzava, r.fciGrupaID, "
-                + "om.drzavaID AS odgajivacDrzavaID, vm.drzavaID AS vlasnikDrzavaID FROM Pas p "
-                + "LEFT JOIN Rasa r ON r.rasaID = p.rasaID LEFT JOIN FCIGrupa g ON g.fciGrupaID = r.fciGrupaID "
-                + "LEFT JOIN Pol pl ON pl.polID = p.polID LEFT JOIN Kategorija k ON k.kategorijaID = p.kategorijaID "
-                + "LEFT JOIN Mesto om ON om.mestoID = p.OdgajivacMestoID LEFT JOIN Drzava od ON od.drzavaID = om.drzavaID "
-                + "LEFT JOIN Mesto vm ON vm.mestoID = p.VlasnikMestoID LEFT JOIN Drzava vd ON vd.drzavaID = vm.drzavaID";
+                + "om.drzavaID AS odgajivacDrzavaID, vm.drzavaID AS vlasnikDrzavaID " + FromClause;
         }
+
+        /// <summary>
+        /// Dogs joined to their breed (r), group (g), sex (pl), category (k), the breeder's town and
+        /// country (om, od) and the owner's (vm, vd); the reports read the same.
+        /// </summary>
+        internal const string FromClause = "FROM Pas p "
+            + "LEFT JOIN Rasa r ON r.rasaID = p.rasaID LEFT JOIN FCIGrupa g ON g.fciGrupaID = r.fciGrupaID "
+            + "LEFT JOIN Pol pl ON pl.polID = p.polID LEFT JOIN Kategorija k ON k.kategorijaID = p.kategorijaID "
+            + "LEFT JOIN Mesto om ON om.mestoID = p.OdgajivacMestoID LEFT JOIN Drzava od ON od.drzavaID = om.drzavaID "
+            + "LEFT JOIN Mesto vm ON vm.mestoID = p.VlasnikMestoID LEFT JOIN Drzava vd ON vd.drzavaID = vm.drzavaID";
 
         public int Fill(DogsDataSet.PasDataTable dataTable, short katalogID)
         {

@@ -1,7 +1,126 @@
 namespace Bratetra.Data {
     
     
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
     public partial class ReportDataSet : global::System.Data.DataSet {
+        private KatalogDataTable tableKatalog;
+        
+        private KinoloskoDrustvoDataTable tableKinoloskoDrustvo;
+        
+        private KatalogSingleDataTable tableKatalogSingle;
+        
+        private PrijavljenjeRaseDataTable tablePrijavljenjeRase;
+        
+        private NeplacenePrijaveDataTable tableNeplacenePrijave;
+        
+        private SpisakOdgajivacaDataTable tableSpisakOdgajivaca;
+        
+        private SpisakVlasnikaDataTable tableSpisakVlasnika;
+        
+        private RasaAgrDataTable tableRasaAgr;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public ReportDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public KatalogDataTable Katalog {
+            get {
+                return this.tableKatalog;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public KinoloskoDrustvoDataTable KinoloskoDrustvo {
+            get {
+                return this.tableKinoloskoDrustvo;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public KatalogSingleDataTable KatalogSingle {
+            get {
+                return this.tableKatalogSingle;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public PrijavljenjeRaseDataTable PrijavljenjeRase {
+            get {
+                return this.tablePrijavljenjeRase;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public NeplacenePrijaveDataTable NeplacenePrijave {
+            get {
+                return this.tableNeplacenePrijave;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SpisakOdgajivacaDataTable SpisakOdgajivaca {
+            get {
+                return this.tableSpisakOdgajivaca;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public SpisakVlasnikaDataTable SpisakVlasnika {
+            get {
+                return this.tableSpisakVlasnika;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public RasaAgrDataTable RasaAgr {
+            get {
+                return this.tableRasaAgr;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "ReportDataSet";
+            this.tableKatalog = new KatalogDataTable();
+            base.Tables.Add(this.tableKatalog);
+            this.tableKinoloskoDrustvo = new KinoloskoDrustvoDataTable();
+            base.Tables.Add(this.tableKinoloskoDrustvo);
+            this.tableKatalogSingle = new KatalogSingleDataTable();
+            base.Tables.Add(this.tableKatalogSingle);
+            this.tablePrijavljenjeRase = new PrijavljenjeRaseDataTable();
+            base.Tables.Add(this.tablePrijavljenjeRase);
+            this.tableNeplacenePrijave = new NeplacenePrijaveDataTable();
+            base.Tables.Add(this.tableNeplacenePrijave);
+            this.tableSpisakOdgajivaca = new SpisakOdgajivacaDataTable();
+            base.Tables.Add(this.tableSpisakOdgajivaca);
+            this.tableSpisakVlasnika = new SpisakVlasnikaDataTable();
+            base.Tables.Add(this.tableSpisakVlasnika);
+            this.tableRasaAgr = new RasaAgrDataTable();
+            base.Tables.Add(this.tableRasaAgr);
+        }
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
@@ -876,6 +995,885 @@ namespace Bratetra.Data {
                 set {
                     this[this.tableSpisakVlasnika.polNazivColumn] = value;
                 }
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class KatalogDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnfciGrupaNaziv;
+            private global::System.Data.DataColumn columnrasaNaziv;
+            private global::System.Data.DataColumn columnpolNaziv;
+            private global::System.Data.DataColumn columnkategorijaNaziv;
+            private global::System.Data.DataColumn columnJRBroj;
+            private global::System.Data.DataColumn columnIme;
+            private global::System.Data.DataColumn columnDatumRodjenja;
+            private global::System.Data.DataColumn columnImeOca;
+            private global::System.Data.DataColumn columnJRBrojOca;
+            private global::System.Data.DataColumn columnImeMajke;
+            private global::System.Data.DataColumn columnJRBrojMajke;
+            private global::System.Data.DataColumn columnodgajivacMesto;
+            private global::System.Data.DataColumn columnodgajivacDrzava;
+            private global::System.Data.DataColumn columnvlasnikMesto;
+            private global::System.Data.DataColumn columnvlasnikDrzava;
+            private global::System.Data.DataColumn columnOdgajivacIme;
+            private global::System.Data.DataColumn columnOdgajivacPrezime;
+            private global::System.Data.DataColumn columnOdgajivacUlica;
+            private global::System.Data.DataColumn columnVlasnikIme;
+            private global::System.Data.DataColumn columnVlasnikPrezime;
+            private global::System.Data.DataColumn columnVlasnikUlica;
+            private global::System.Data.DataColumn columnplacaSe;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public KatalogDataTable() {
+                this.TableName = "Katalog";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn fciGrupaNazivColumn {
+                get {
+                    return this.columnfciGrupaNaziv;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn rasaNazivColumn {
+                get {
+                    return this.columnrasaNaziv;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn polNazivColumn {
+                get {
+                    return this.columnpolNaziv;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn kategorijaNazivColumn {
+                get {
+                    return this.columnkategorijaNaziv;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn JRBrojColumn {
+                get {
+                    return this.columnJRBroj;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ImeColumn {
+                get {
+                    return this.columnIme;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn DatumRodjenjaColumn {
+                get {
+                    return this.columnDatumRodjenja;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ImeOcaColumn {
+                get {
+                    return this.columnImeOca;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn JRBrojOcaColumn {
+                get {
+                    return this.columnJRBrojOca;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ImeMajkeColumn {
+                get {
+                    return this.columnImeMajke;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn JRBrojMajkeColumn {
+                get {
+                    return this.columnJRBrojMajke;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn odgajivacMestoColumn {
+                get {
+                    return this.columnodgajivacMesto;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn odgajivacDrzavaColumn {
+                get {
+                    return this.columnodgajivacDrzava;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn vlasnikMestoColumn {
+                get {
+                    return this.columnvlasnikMesto;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn vlasnikDrzavaColumn {
+                get {
+                    return this.columnvlasnikDrzava;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn OdgajivacImeColumn {
+                get {
+                    return this.columnOdgajivacIme;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn OdgajivacPrezimeColumn {
+                get {
+                    return this.columnOdgajivacPrezime;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn OdgajivacUlicaColumn {
+                get {
+                    return this.columnOdgajivacUlica;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn VlasnikImeColumn {
+                get {
+                    return this.columnVlasnikIme;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn VlasnikPrezimeColumn {
+                get {
+                    return this.columnVlasnikPrezime;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn VlasnikUlicaColumn {
+                get {
+                    return this.columnVlasnikUlica;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn placaSeColumn {
+                get {
+                    return this.columnplacaSe;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnfciGrupaNaziv = new global::System.Data.DataColumn("fciGrupaNaziv", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfciGrupaNaziv);
+                this.columnrasaNaziv = new global::System.Data.DataColumn("rasaNaziv", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnrasaNaziv);
+                this.columnpolNaziv = new global::System.Data.DataColumn("polNaziv", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpolNaziv);
+                this.columnkategorijaNaziv = new global::System.Data.DataColumn("kategorijaNaziv", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnkategorijaNaziv);
+                this.columnJRBroj = new global::System.Data.DataColumn("JRBroj", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnJRBroj);
+                this.columnIme = new global::System.Data.DataColumn("Ime", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIme);
+                this.columnDatumRodjenja = new global::System.Data.DataColumn("DatumRodjenja", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDatumRodjenja);
+                this.columnImeOca = new global::System.Data.DataColumn("ImeOca", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnImeOca);
+                this.columnJRBrojOca = new global::System.Data.DataColumn("JRBrojOca", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnJRBrojOca);
+                this.columnImeMajke = new global::System.Data.DataColumn("ImeMajke", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnImeMajke);
+                this.columnJRBrojMajke = new global::System.Data.DataColumn("JRBrojMajke", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnJRBrojMajke);
+                this.columnodgajivacMesto = new global::System.Data.DataColumn("odgajivacMesto", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnodgajivacMesto);
+                this.columnodgajivacDrzava = new global::System.Data.DataColumn("odgajivacDrzava", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnodgajivacDrzava);
+                this.columnvlasnikMesto = new global::System.Data.DataColumn("vlasnikMesto", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnvlasnikMesto);
+                this.columnvlasnikDrzava = new global::System.Data.DataColumn("vlasnikDrzava", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnvlasnikDrzava);
+                this.columnOdgajivacIme = new global::System.Data.DataColumn("OdgajivacIme", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOdgajivacIme);
+                this.columnOdgajivacPrezime = new global::System.Data.DataColumn("OdgajivacPrezime", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOdgajivacPrezime);
+                this.columnOdgajivacUlica = new global::System.Data.DataColumn("OdgajivacUlica", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOdgajivacUlica);
+                this.columnVlasnikIme = new global::System.Data.DataColumn("VlasnikIme", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVlasnikIme);
+                this.columnVlasnikPrezime = new global::System.Data.DataColumn("VlasnikPrezime", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVlasnikPrezime);
+                this.columnVlasnikUlica = new global::System.Data.DataColumn("VlasnikUlica", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVlasnikUlica);
+                this.columnplacaSe = new global::System.Data.DataColumn("placaSe", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnplacaSe);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new KatalogRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(KatalogRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class KinoloskoDrustvoDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnnazivKinoloskogDrustva;
+            private global::System.Data.DataColumn columnadresa;
+            private global::System.Data.DataColumn columnmestoNaziv;
+            private global::System.Data.DataColumn columnpostanskiBroj;
+            private global::System.Data.DataColumn columntelefon;
+            private global::System.Data.DataColumn columnemail;
+            private global::System.Data.DataColumn columnweb;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public KinoloskoDrustvoDataTable() {
+                this.TableName = "KinoloskoDrustvo";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn nazivKinoloskogDrustvaColumn {
+                get {
+                    return this.columnnazivKinoloskogDrustva;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn adresaColumn {
+                get {
+                    return this.columnadresa;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn mestoNazivColumn {
+                get {
+                    return this.columnmestoNaziv;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn postanskiBrojColumn {
+                get {
+                    return this.columnpostanskiBroj;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn telefonColumn {
+                get {
+                    return this.columntelefon;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn emailColumn {
+                get {
+                    return this.columnemail;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn webColumn {
+                get {
+                    return this.columnweb;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnnazivKinoloskogDrustva = new global::System.Data.DataColumn("nazivKinoloskogDrustva", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnazivKinoloskogDrustva);
+                this.columnadresa = new global::System.Data.DataColumn("adresa", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnadresa);
+                this.columnmestoNaziv = new global::System.Data.DataColumn("mestoNaziv", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnmestoNaziv);
+                this.columnpostanskiBroj = new global::System.Data.DataColumn("postanskiBroj", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpostanskiBroj);
+                this.columntelefon = new global::System.Data.DataColumn("telefon", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columntelefon);
+                this.columnemail = new global::System.Data.DataColumn("email", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnemail);
+                this.columnweb = new global::System.Data.DataColumn("web", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnweb);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new KinoloskoDrustvoRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(KinoloskoDrustvoRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class KatalogSingleDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnkataloskiBroj;
+            private global::System.Data.DataColumn columnnazivKataloga;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public KatalogSingleDataTable() {
+                this.TableName = "KatalogSingle";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn kataloskiBrojColumn {
+                get {
+                    return this.columnkataloskiBroj;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn nazivKatalogaColumn {
+                get {
+                    return this.columnnazivKataloga;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnkataloskiBroj = new global::System.Data.DataColumn("kataloskiBroj", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnkataloskiBroj);
+                this.columnnazivKataloga = new global::System.Data.DataColumn("nazivKataloga", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnazivKataloga);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new KatalogSingleRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(KatalogSingleRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class PrijavljenjeRaseDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnrasaNaziv;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public PrijavljenjeRaseDataTable() {
+                this.TableName = "PrijavljenjeRase";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn rasaNazivColumn {
+                get {
+                    return this.columnrasaNaziv;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnrasaNaziv = new global::System.Data.DataColumn("rasaNaziv", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnrasaNaziv);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PrijavljenjeRaseRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PrijavljenjeRaseRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class NeplacenePrijaveDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnIme;
+            private global::System.Data.DataColumn columnVlasnikIme;
+            private global::System.Data.DataColumn columnVlasnikPrezime;
+            private global::System.Data.DataColumn columnrasaNaziv;
+            private global::System.Data.DataColumn columnfciGrupaNaziv;
+            private global::System.Data.DataColumn columnfciGrupaID;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public NeplacenePrijaveDataTable() {
+                this.TableName = "NeplacenePrijave";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ImeColumn {
+                get {
+                    return this.columnIme;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn VlasnikImeColumn {
+                get {
+                    return this.columnVlasnikIme;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn VlasnikPrezimeColumn {
+                get {
+                    return this.columnVlasnikPrezime;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn rasaNazivColumn {
+                get {
+                    return this.columnrasaNaziv;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn fciGrupaNazivColumn {
+                get {
+                    return this.columnfciGrupaNaziv;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn fciGrupaIDColumn {
+                get {
+                    return this.columnfciGrupaID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnIme = new global::System.Data.DataColumn("Ime", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIme);
+                this.columnVlasnikIme = new global::System.Data.DataColumn("VlasnikIme", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVlasnikIme);
+                this.columnVlasnikPrezime = new global::System.Data.DataColumn("VlasnikPrezime", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVlasnikPrezime);
+                this.columnrasaNaziv = new global::System.Data.DataColumn("rasaNaziv", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnrasaNaziv);
+                this.columnfciGrupaNaziv = new global::System.Data.DataColumn("fciGrupaNaziv", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfciGrupaNaziv);
+                this.columnfciGrupaID = new global::System.Data.DataColumn("fciGrupaID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfciGrupaID);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new NeplacenePrijaveRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(NeplacenePrijaveRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class SpisakOdgajivacaDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnOdgajivacIme;
+            private global::System.Data.DataColumn columnOdgajivacPrezime;
+            private global::System.Data.DataColumn columnOdgajivacUlica;
+            private global::System.Data.DataColumn columnOdgajivacMestoID;
+            private global::System.Data.DataColumn columndrzavaNaziv;
+            private global::System.Data.DataColumn columnmestoNaziv;
+            private global::System.Data.DataColumn columnpostanskiBroj;
+            private global::System.Data.DataColumn columnrasaNaziv;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public SpisakOdgajivacaDataTable() {
+                this.TableName = "SpisakOdgajivaca";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn OdgajivacImeColumn {
+                get {
+                    return this.columnOdgajivacIme;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn OdgajivacPrezimeColumn {
+                get {
+                    return this.columnOdgajivacPrezime;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn OdgajivacUlicaColumn {
+                get {
+                    return this.columnOdgajivacUlica;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn OdgajivacMestoIDColumn {
+                get {
+                    return this.columnOdgajivacMestoID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn drzavaNazivColumn {
+                get {
+                    return this.columndrzavaNaziv;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn mestoNazivColumn {
+                get {
+                    return this.columnmestoNaziv;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn postanskiBrojColumn {
+                get {
+                    return this.columnpostanskiBroj;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn rasaNazivColumn {
+                get {
+                    return this.columnrasaNaziv;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnOdgajivacIme = new global::System.Data.DataColumn("OdgajivacIme", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOdgajivacIme);
+                this.columnOdgajivacPrezime = new global::System.Data.DataColumn("OdgajivacPrezime", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOdgajivacPrezime);
+                this.columnOdgajivacUlica = new global::System.Data.DataColumn("OdgajivacUlica", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOdgajivacUlica);
+                this.columnOdgajivacMestoID = new global::System.Data.DataColumn("OdgajivacMestoID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOdgajivacMestoID);
+                this.columndrzavaNaziv = new global::System.Data.DataColumn("drzavaNaziv", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndrzavaNaziv);
+                this.columnmestoNaziv = new global::System.Data.DataColumn("mestoNaziv", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnmestoNaziv);
+                this.columnpostanskiBroj = new global::System.Data.DataColumn("postanskiBroj", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpostanskiBroj);
+                this.columnrasaNaziv = new global::System.Data.DataColumn("rasaNaziv", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnrasaNaziv);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SpisakOdgajivacaRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SpisakOdgajivacaRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class SpisakVlasnikaDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columndrzavaNaziv;
+            private global::System.Data.DataColumn columnmestoNaziv;
+            private global::System.Data.DataColumn columnpostanskiBroj;
+            private global::System.Data.DataColumn columnrasaNaziv;
+            private global::System.Data.DataColumn columnVlasnikIme;
+            private global::System.Data.DataColumn columnVlasnikPrezime;
+            private global::System.Data.DataColumn columnVlasnikUlica;
+            private global::System.Data.DataColumn columnpolID;
+            private global::System.Data.DataColumn columnpolNaziv;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public SpisakVlasnikaDataTable() {
+                this.TableName = "SpisakVlasnika";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn drzavaNazivColumn {
+                get {
+                    return this.columndrzavaNaziv;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn mestoNazivColumn {
+                get {
+                    return this.columnmestoNaziv;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn postanskiBrojColumn {
+                get {
+                    return this.columnpostanskiBroj;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn rasaNazivColumn {
+                get {
+                    return this.columnrasaNaziv;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn VlasnikImeColumn {
+                get {
+                    return this.columnVlasnikIme;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn VlasnikPrezimeColumn {
+                get {
+                    return this.columnVlasnikPrezime;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn VlasnikUlicaColumn {
+                get {
+                    return this.columnVlasnikUlica;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn polIDColumn {
+                get {
+                    return this.columnpolID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn polNazivColumn {
+                get {
+                    return this.columnpolNaziv;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columndrzavaNaziv = new global::System.Data.DataColumn("drzavaNaziv", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndrzavaNaziv);
+                this.columnmestoNaziv = new global::System.Data.DataColumn("mestoNaziv", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnmestoNaziv);
+                this.columnpostanskiBroj = new global::System.Data.DataColumn("postanskiBroj", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpostanskiBroj);
+                this.columnrasaNaziv = new global::System.Data.DataColumn("rasaNaziv", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnrasaNaziv);
+                this.columnVlasnikIme = new global::System.Data.DataColumn("VlasnikIme", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVlasnikIme);
+                this.columnVlasnikPrezime = new global::System.Data.DataColumn("VlasnikPrezime", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVlasnikPrezime);
+                this.columnVlasnikUlica = new global::System.Data.DataColumn("VlasnikUlica", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnVlasnikUlica);
+                this.columnpolID = new global::System.Data.DataColumn("polID", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpolID);
+                this.columnpolNaziv = new global::System.Data.DataColumn("polNaziv", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpolNaziv);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new SpisakVlasnikaRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(SpisakVlasnikaRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        public partial class RasaAgrDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnfciGrupaNaziv;
+            private global::System.Data.DataColumn columnrasaNaziv;
+            private global::System.Data.DataColumn columnbrojMuzjaka;
+            private global::System.Data.DataColumn columnbrojZenki;
+            private global::System.Data.DataColumn columnukupno;
+            private global::System.Data.DataColumn columnukupnoKatalog;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public RasaAgrDataTable() {
+                this.TableName = "RasaAgr";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn fciGrupaNazivColumn {
+                get {
+                    return this.columnfciGrupaNaziv;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn rasaNazivColumn {
+                get {
+                    return this.columnrasaNaziv;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn brojMuzjakaColumn {
+                get {
+                    return this.columnbrojMuzjaka;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn brojZenkiColumn {
+                get {
+                    return this.columnbrojZenki;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ukupnoColumn {
+                get {
+                    return this.columnukupno;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn ukupnoKatalogColumn {
+                get {
+                    return this.columnukupnoKatalog;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnfciGrupaNaziv = new global::System.Data.DataColumn("fciGrupaNaziv", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfciGrupaNaziv);
+                this.columnrasaNaziv = new global::System.Data.DataColumn("rasaNaziv", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnrasaNaziv);
+                this.columnbrojMuzjaka = new global::System.Data.DataColumn("brojMuzjaka", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbrojMuzjaka);
+                this.columnbrojZenki = new global::System.Data.DataColumn("brojZenki", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnbrojZenki);
+                this.columnukupno = new global::System.Data.DataColumn("ukupno", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnukupno);
+                this.columnukupnoKatalog = new global::System.Data.DataColumn("ukupnoKatalog", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnukupnoKatalog);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new RasaAgrRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(RasaAgrRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class KatalogRow : global::System.Data.DataRow {
+            
+            private KatalogDataTable tableKatalog;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal KatalogRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableKatalog = ((KatalogDataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class RasaAgrRow : global::System.Data.DataRow {
+            
+            private RasaAgrDataTable tableRasaAgr;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal RasaAgrRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableRasaAgr = ((RasaAgrDataTable)(this.Table));
             }
         }
     }

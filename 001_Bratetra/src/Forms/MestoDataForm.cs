@@ -13,7 +13,7 @@ namespace Bratetra.Forms
         private System.ComponentModel.IContainer components;
         private Universal.Controls.TextBoxEx mestoTextBoxEx;
         private Universal.Controls.TextBoxEx postanskiBrojTextBoxEx;
-        private System.Windows.Forms.ComboBox drzavaComboBox;
+        private Universal.Controls.SearchList drzavaSearchList;
         private System.Windows.Forms.BindingSource drzavaBindingSource;
 
         protected override void Dispose(bool disposing)
@@ -28,7 +28,7 @@ namespace Bratetra.Forms
             this.components = new System.ComponentModel.Container();
             this.mestoTextBoxEx = new Universal.Controls.TextBoxEx();
             this.postanskiBrojTextBoxEx = new Universal.Controls.TextBoxEx();
-            this.drzavaComboBox = new System.Windows.Forms.ComboBox();
+            this.drzavaSearchList = new Universal.Controls.SearchList();
             this.drzavaBindingSource = new System.Windows.Forms.BindingSource(this.components);
             System.Windows.Forms.Label mestoLabel = new System.Windows.Forms.Label();
             System.Windows.Forms.Label postanskiBrojLabel = new System.Windows.Forms.Label();
@@ -51,7 +51,7 @@ namespace Bratetra.Forms
             this.MainPanel.Controls.Add(postanskiBrojLabel);
             this.MainPanel.Controls.Add(this.postanskiBrojTextBoxEx);
             this.MainPanel.Controls.Add(drzavaLabel);
-            this.MainPanel.Controls.Add(this.drzavaComboBox);
+            this.MainPanel.Controls.Add(this.drzavaSearchList);
             this.MainPanel.Size = new System.Drawing.Size(523, 98);
             // 
             // BodyPanel
@@ -108,17 +108,19 @@ namespace Bratetra.Forms
             drzavaLabel.TabIndex = 12;
             drzavaLabel.Text = "Država:";
             // 
-            // drzavaComboBox
+            // drzavaSearchList
             // 
-            this.drzavaComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.MainBindingSource, "drzavaID", true));
-            this.drzavaComboBox.DataSource = this.drzavaBindingSource;
-            this.drzavaComboBox.DisplayMember = "drzavaNaziv";
-            this.drzavaComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.drzavaComboBox.Location = new System.Drawing.Point(110, 64);
-            this.drzavaComboBox.Name = "drzavaComboBox";
-            this.drzavaComboBox.Size = new System.Drawing.Size(200, 21);
-            this.drzavaComboBox.TabIndex = 2;
-            this.drzavaComboBox.ValueMember = "drzavaID";
+            this.drzavaSearchList.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.MainBindingSource, "drzavaID", true));
+            this.drzavaSearchList.DataSource = this.drzavaBindingSource;
+            this.drzavaSearchList.DisplayMember = "drzavaNaziv";
+            this.drzavaSearchList.Location = new System.Drawing.Point(110, 64);
+            this.drzavaSearchList.Name = "drzavaSearchList";
+            this.drzavaSearchList.Style = Universal.Controls.SearchList.SearchListStyle.ComboBoxAndButton;
+            this.drzavaSearchList.TabIndex = 2;
+            this.drzavaSearchList.TextBox.Visible = false;
+            this.drzavaSearchList.TextMember = "drzavaID";
+            this.drzavaSearchList.ValueMember = "drzavaID";
+            this.drzavaSearchList.LinkButtonClick += new Universal.Controls.LinkButtonClickDelegate(this.drzavaSearchList_LinkButtonClick);
             // 
             // drzavaBindingSource
             // 
@@ -146,6 +148,12 @@ namespace Bratetra.Forms
         public MestoDataForm()
         {
             InitializeComponent();
+        }
+
+        private void drzavaSearchList_LinkButtonClick(System.EventArgs e)
+        {
+            // The link button opens the Drzava list, where a new row can be added and chosen.
+            this.drzavaSearchList.GetRefDataForm(new DrzavaDataForm());
         }
 
         protected override void OnLoadData()

@@ -12,7 +12,7 @@ namespace Bratetra.Forms
     {
         private System.ComponentModel.IContainer components;
         private Universal.Controls.TextBoxEx rasaTextBoxEx;
-        private System.Windows.Forms.ComboBox fciGrupaComboBox;
+        private Universal.Controls.SearchList fciGrupaSearchList;
         private System.Windows.Forms.BindingSource fciGrupaBindingSource;
 
         protected override void Dispose(bool disposing)
@@ -26,7 +26,7 @@ namespace Bratetra.Forms
         {
             this.components = new System.ComponentModel.Container();
             this.rasaTextBoxEx = new Universal.Controls.TextBoxEx();
-            this.fciGrupaComboBox = new System.Windows.Forms.ComboBox();
+            this.fciGrupaSearchList = new Universal.Controls.SearchList();
             this.fciGrupaBindingSource = new System.Windows.Forms.BindingSource(this.components);
             System.Windows.Forms.Label rasaLabel = new System.Windows.Forms.Label();
             System.Windows.Forms.Label fciGrupaLabel = new System.Windows.Forms.Label();
@@ -46,7 +46,7 @@ namespace Bratetra.Forms
             this.MainPanel.Controls.Add(rasaLabel);
             this.MainPanel.Controls.Add(this.rasaTextBoxEx);
             this.MainPanel.Controls.Add(fciGrupaLabel);
-            this.MainPanel.Controls.Add(this.fciGrupaComboBox);
+            this.MainPanel.Controls.Add(this.fciGrupaSearchList);
             this.MainPanel.Size = new System.Drawing.Size(523, 72);
             // 
             // BodyPanel
@@ -85,17 +85,19 @@ namespace Bratetra.Forms
             fciGrupaLabel.TabIndex = 11;
             fciGrupaLabel.Text = "FCI Grupa:";
             // 
-            // fciGrupaComboBox
+            // fciGrupaSearchList
             // 
-            this.fciGrupaComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.MainBindingSource, "fciGrupaID", true));
-            this.fciGrupaComboBox.DataSource = this.fciGrupaBindingSource;
-            this.fciGrupaComboBox.DisplayMember = "fciGrupaNaziv";
-            this.fciGrupaComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.fciGrupaComboBox.Location = new System.Drawing.Point(110, 38);
-            this.fciGrupaComboBox.Name = "fciGrupaComboBox";
-            this.fciGrupaComboBox.Size = new System.Drawing.Size(200, 21);
-            this.fciGrupaComboBox.TabIndex = 1;
-            this.fciGrupaComboBox.ValueMember = "fciGrupaID";
+            this.fciGrupaSearchList.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.MainBindingSource, "fciGrupaID", true));
+            this.fciGrupaSearchList.DataSource = this.fciGrupaBindingSource;
+            this.fciGrupaSearchList.DisplayMember = "fciGrupaNaziv";
+            this.fciGrupaSearchList.Location = new System.Drawing.Point(110, 38);
+            this.fciGrupaSearchList.Name = "fciGrupaSearchList";
+            this.fciGrupaSearchList.Style = Universal.Controls.SearchList.SearchListStyle.ComboBoxAndButton;
+            this.fciGrupaSearchList.TabIndex = 1;
+            this.fciGrupaSearchList.TextBox.Visible = false;
+            this.fciGrupaSearchList.TextMember = "fciGrupaID";
+            this.fciGrupaSearchList.ValueMember = "fciGrupaID";
+            this.fciGrupaSearchList.LinkButtonClick += new Universal.Controls.LinkButtonClickDelegate(this.fciGrupaSearchList_LinkButtonClick);
             // 
             // fciGrupaBindingSource
             // 
@@ -123,6 +125,12 @@ namespace Bratetra.Forms
         public RasaDataForm()
         {
             InitializeComponent();
+        }
+
+        private void fciGrupaSearchList_LinkButtonClick(System.EventArgs e)
+        {
+            // The link button opens the FCIGrupa list, where a new row can be added and chosen.
+            this.fciGrupaSearchList.GetRefDataForm(new FCIGrupaDataForm());
         }
 
         protected override void OnLoadData()

@@ -404,6 +404,9 @@ namespace Universal.Controls
         protected virtual bool OnAddNew()
         {
             _savingObject = MainBindingSource.AddNew();
+            // Under Mono the binding source stays on the old record after AddNew, so the controls
+            // are moved to the new one explicitly.
+            MainBindingSource.Position = MainBindingSource.IndexOf(_savingObject);
 
             return true;
         }
@@ -489,6 +492,8 @@ namespace Universal.Controls
             OnValidateControl();
 
             MainBindingSource.EndEdit();
+            // Mono's grids show a committed new record twice until the list is read again.
+            MainBindingSource.ResetBindings(false);
             _dataChanged = true;
 
             return true;

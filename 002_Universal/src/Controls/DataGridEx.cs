@@ -84,6 +84,7 @@ namespace Universal.Controls
             this.findNextButton.TabStop = false;
             this.findNextButton.Text = "&Find Next";
             this.findNextButton.UseVisualStyleBackColor = true;
+            this.findNextButton.Click += new System.EventHandler(this.findNextButton_Click);
             this.findNextButton.Leave += new System.EventHandler(this.searchTextBox_Leave);
             // 
             // searchTextBox
@@ -521,6 +522,9 @@ namespace Universal.Controls
                 currentRowNumber = MainDataGridView.CurrentRow.Index + 1;
             }
             currentRowNumberStatusLabel.Text = currentRowNumber.ToString();
+            // Mono's grid raises no CollectionChanged for rows it adds from the data source, so the
+            // total is also taken whenever the current cell moves.
+            Rows_CollectionChanged(sender, null);
         }
 
         private void Rows_CollectionChanged(object sender, CollectionChangeEventArgs e)

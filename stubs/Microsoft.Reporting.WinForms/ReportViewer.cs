@@ -1,0 +1,114 @@
+// Stand-in for Microsoft.Reporting.WinForms (ReportViewer, LocalReport, ReportDataSource), the
+// report viewer control, which no package registry here serves. It renders no report layout: it
+// loads the embedded .rdlc named, fails as the real viewer does when a data set the report
+// declares was not supplied, and otherwise shows each data set's supplied rows in a grid, under
+// the fields the report declares for it.
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.IO;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using System.Xml.Linq;
+
+namespace Microsoft.Reporting.WinForms
+{
+    public class ReportDataSource
+    {
+        public ReportDataSource(string name, object value)
+        {
+            Name = name;
+            Value = value;
+        }
+
+        public string Name { get; set; }
+
+        public object Value { get; set; }
+    }
+
+    public class LocalReport
+    {
+        private string _reportEmbeddedResource;
+
+        internal Assembly ReportAssembly { get; private set; }
+
+        /// <summary>
+        /// The report's resource name in the assembly that sets it.
+        /// </summary>
+        public string ReportEmbeddedResource
+        {
+            get { return _reportEmbeddedResource; }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+                _reportEmbeddedResource = value;
+                ReportAssembly = Assembly.GetCallingAssembly();
+            }
+        }
+
+        public Collection<ReportDataSource> DataSources { get; } = new Collection<ReportDataSource>();
+    }
+
+    public class ReportViewer : UserControl
+    {
+        public ReportViewer()
+        {
+            LocalReport = new LocalReport();
+            AutoScroll = true;
+        }
+
+        public LocalReport LocalReport { get; private set; }
+
+        public void RefreshReport()
+        {
+            Controls.Clear();
+
+            Stream stream = LocalReport.ReportAssembly == null ? null : LocalReport.ReportAssembly.GetManifestResourceStream(LocalReport.ReportEmbeddedResource);
+            if (stream == null)
+            {
+                ShowError("The report definition for report '" + LocalReport.ReportEmbeddedResource + "' has not been specified");
+                return;
+            }
+
+            XElement report = XDocument.Load(stream).Root;
+            XNamespace ns = report.Name.Namespace;
+            foreach (XElement dataSet in report.Element(ns + "DataSets").Elements(ns + "DataSet").Reverse())
+            {
+                string name = (string)dataSet.Attribute("Name");
+                ReportDataSource source = LocalReport.DataSources.FirstOrDefault(s => s.Name == name);
+                if (source == null)
+                {
+                    Controls.Clear();
+                    ShowError("A data source instance has not been supplied for the data source '" + name + "'.");
+                    return;
+                }
+
+                DataGridView grid = new DataGridView();
+                grid.Name = name;
+                grid.Dock = DockStyle.Top;
+                grid.ReadOnly = true;
+                grid.AllowUserToAddRows = false;
+                grid.AutoGenerateColumns = false;
+                foreach (XElement field in dataSet.Element(ns + "Fields").Elements(ns + "Field"))
+                {
+                    DataGridViewTextBoxColumn column = new DataGridViewTextBoxColumn();
+                    column.Name = (string)field.Attribute("Name");
+                    column.HeaderText = column.Name;
+                    column.DataPropertyName = (string)field.Element(ns + "DataField");
+                    grid.Columns.Add(column);
+                }
+                grid.DataSource = source.Value;
+                Controls.Add(grid);
+            }
+        }
+
+        private void ShowError(string message)
+        {
+            Label error = new Label();
+            error.Name = "error";
+            error.Dock = DockStyle.Fill;
+            error.Text = message;
+            Controls.Add(error);
+        }
+    }
+}
