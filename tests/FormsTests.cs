@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -11,48 +12,238 @@ using Xunit;
 
 public class FormsTests
 {
-    [Fact]
-    public void DogIsAddedWithItsLookups()
+    short srbija, grupaI, grupaII, ovcar, pudla, mladi, katalog;
+    int beograd, zagreb;
+
+    /// <summary>
+    /// Two groups with a breed each, two countries with a town each, a category and a chosen
+    /// catalogue.
+    /// </summary>
+    Seed Lookups()
     {
         Ui.FreshDatabase();
-        DogsDataSet ds = new DogsDataSet();
-        DogsDataSet.DrzavaRow drzava = ds.Drzava.NewRow() as DogsDataSet.DrzavaRow; drzava.drzavaNaziv = "Srbija"; ds.Drzava.Rows.Add(drzava);
-        new DrzavaTableAdapter().Update(ds.Drzava);
-        DogsDataSet.MestoRow mesto = ds.Mesto.NewRow() as DogsDataSet.MestoRow; mesto.mestoNaziv = "Beograd"; mesto.postanskiBroj = "11000"; mesto.drzavaID = drzava.drzavaID; ds.Mesto.Rows.Add(mesto);
-        new MestoTableAdapter().Update(ds.Mesto);
-        DogsDataSet.FCIGrupaRow grupa = ds.FCIGrupa.NewRow() as DogsDataSet.FCIGrupaRow; grupa.fciGrupaNaziv = "I"; ds.FCIGrupa.Rows.Add(grupa);
-        new FCIGrupaTableAdapter().Update(ds.FCIGrupa);
-        DogsDataSet.RasaRow rasa = ds.Rasa.NewRow() as DogsDataSet.RasaRow; rasa.rasaNaziv = "Ovčar"; rasa.fciGrupaID = grupa.fciGrupaID; ds.Rasa.Rows.Add(rasa);
-        new RasaTableAdapter().Update(ds.Rasa);
-        DogsDataSet.KategorijaRow kat = ds.Kategorija.NewRow() as DogsDataSet.KategorijaRow; kat.kategorijaNaziv = "Mladi"; kat.redniBroj = 1; ds.Kategorija.Rows.Add(kat);
-        new KategorijaTableAdapter().Update(ds.Kategorija);
-        DogsDataSet.KatalogRow katalog = ds.Katalog.NewRow() as DogsDataSet.KatalogRow; katalog.kataloskiBroj = 1; katalog.nazivKataloga = "Prvi"; ds.Katalog.Rows.Add(katalog);
-        new KatalogTableAdapter().Update(ds.Katalog);
-        Program.MyProgramProperties.katalogID = katalog.katalogID;
+        Seed seed = new Seed();
+        srbija = seed.Drzava("Srbija");
+        beograd = seed.Mesto("Beograd", "11000", srbija);
+        zagreb = seed.Mesto("Zagreb", "10000", seed.Drzava("Hrvatska"));
+        grupaI = seed.Grupa("I");
+        grupaII = seed.Grupa("IX");
+        ovcar = seed.Rasa("Nemački ovčar", grupaI);
+        pudla = seed.Rasa("Pudla", grupaII);
+        mladi = seed.Kategorija("Mladi", 1);
+        katalog = seed.Katalog(2026, "Jesen");
+        Program.MyProgramProperties.katalogID = katalog;
+        return seed;
+    }
 
+    static PasDataForm OpenDogForm()
+    {
         PasDataForm form = new PasDataForm();
         form.Show();
         Ui.Pump();
+        return form;
+    }
+
+    static T Field<T>(Form form, string name)
+    {
+        return Reflect.Get<T>(form, name);
+    }
+
+    /// <summary>
+    /// Fills every field of the dog being entered, choosing the group before the breed and the
+    /// country before the town, as a user does.
+    /// </summary>
+    void FillDog(PasDataForm form, string ime)
+    {
+        foreach (string box in new[] { "jRBroj", "imeOca", "jRBrojOca", "imeMajke", "jRBrojMajke", "odgajivacIme", "odgajivacPrezime", "odgajivacUlica", "vlasnikIme", "vlasnikPrezime", "vlasnikUlica" })
+        {
+            Field<TextBoxEx>(form, box + "TextBoxEx").Text = box;
+        }
+        Field<TextBoxEx>(form, "imeTextBoxEx").Text = ime;
+        Field<SearchList>(form, "fciGrupaSearchList").SelectedValue = grupaII;
+        Field<SearchList>(form, "rasaSearchList").SelectedValue = pudla;
+        Field<SearchList>(form, "kategorijaSearchList").SelectedValue = mladi;
+        Field<ComboBox>(form, "polIDComboBox").SelectedValue = (short)2;
+        Field<DateTimePickerEx>(form, "datumRodjenjaDateTimePickerEx").Value = new DateTime(2021, 3, 4);
+        Field<CheckBox>(form, "placaSeCheckBox").Checked = true;
+        Field<SearchList>(form, "odgajivacDrzavaIDSearchList").SelectedValue = srbija;
+        Field<SearchList>(form, "odgajivacMestoIDSearchList").SelectedValue = beograd;
+        Field<SearchList>(form, "vlasnikDrzavaIDSearchList").SelectedValue = srbija;
+        Field<SearchList>(form, "vlasnikMestoIDSearchList").SelectedValue = beograd;
+    }
+
+    DogsDataSet.PasDataTable SavedDogs()
+    {
+        DogsDataSet.PasDataTable dogs = new DogsDataSet().Pas;
+        new PasTableAdapter().Fill(dogs, katalog);
+        return dogs;
+    }
+
+    [Fact]
+    public void DogIsAddedEditedAndDeletedWithItsLookups()
+    {
+        Lookups();
+        PasDataForm form = OpenDogForm();
+
         Reflect.Click(form, "AddNew");
-        foreach (string f in new[] { "jRBroj", "ime", "imeOca", "jRBrojOca", "imeMajke", "jRBrojMajke", "odgajivacIme", "odgajivacPrezime", "odgajivacUlica", "vlasnikIme", "vlasnikPrezime", "vlasnikUlica" })
-            Reflect.Get<TextBoxEx>(form, f + "TextBoxEx").Text = f + "X";
-        Reflect.Get<SearchList>(form, "fciGrupaSearchList").SelectedValue = grupa.fciGrupaID;
+        FillDog(form, "Bela");
+        Reflect.Click(form, "Save");
+
+        DogsDataSet.PasRow saved = (DogsDataSet.PasRow)SavedDogs().Rows.Cast<DataRow>().Single();
+        Assert.Equal(new object[] { "Bela", "IX", "Pudla", "Ženka", "Mladi", "Beograd", "Srbija", new DateTime(2021, 3, 4), true, katalog },
+            new object[] { saved.Ime, saved.fciGrupaNaziv, saved.rasaNaziv, saved.polNaziv, saved.kategorijaNaziv, saved.vlasnikMesto, saved.odgajivacDrzava, saved.DatumRodjenja, saved.placaSe, saved.katalogID });
+        DataGridView grid = Reflect.Get<DataGridEx>(form, "dataGridEx").DataGridView;
+        Assert.Equal("Pudla", grid.Rows[0].Cells["rasaNaziv"].Value);
+        Assert.Equal("Rasa", grid.Columns["rasaNaziv"].HeaderText);
+
+        Reflect.Click(form, "Edit");
+        Field<TextBoxEx>(form, "imeTextBoxEx").Text = "Bela II";
+        Field<SearchList>(form, "vlasnikDrzavaIDSearchList").SelectedValue = (short)(srbija + 1);
+        Field<SearchList>(form, "vlasnikMestoIDSearchList").SelectedValue = zagreb;
+        Reflect.Click(form, "Save");
+        saved = (DogsDataSet.PasRow)SavedDogs().Rows[0];
+        Assert.Equal(new[] { "Bela II", "Zagreb", "Hrvatska" }, new[] { saved.Ime, saved.vlasnikMesto, saved.vlasnikDrzava });
+        Assert.Equal("Zagreb", grid.Rows[0].Cells["vlasnikMesto"].Value);
+
+        Ui.Answer(() => Reflect.Click(form, "Delete"), DialogResult.Yes);
+        Assert.Empty(SavedDogs().Rows);
+        form.Close();
+    }
+
+    [Fact]
+    public void BreedsFollowTheChosenGroupAndTownsTheChosenCountry()
+    {
+        Lookups();
+        PasDataForm form = OpenDogForm();
+        Reflect.Click(form, "AddNew");
+
+        Field<SearchList>(form, "fciGrupaSearchList").SelectedValue = grupaI;
+        Assert.Equal(new object[] { "Nemački ovčar" }, Field<SearchList>(form, "rasaSearchList").ComboBox.Items.Cast<DataRowView>().Select(r => r["rasaNaziv"]));
+        Field<SearchList>(form, "fciGrupaSearchList").SelectedValue = grupaII;
+        Assert.Equal(new object[] { "Pudla" }, Field<SearchList>(form, "rasaSearchList").ComboBox.Items.Cast<DataRowView>().Select(r => r["rasaNaziv"]));
+
+        Field<SearchList>(form, "odgajivacDrzavaIDSearchList").SelectedValue = (short)(srbija + 1);
+        Assert.Equal(new object[] { "Zagreb" }, Field<SearchList>(form, "odgajivacMestoIDSearchList").ComboBox.Items.Cast<DataRowView>().Select(r => r["mestoNaziv"]));
+        Assert.Equal(new object[] { "Beograd" }, Field<SearchList>(form, "vlasnikMestoIDSearchList").ComboBox.Items.Cast<DataRowView>().Select(r => r["mestoNaziv"]));
+        Reflect.Click(form, "Cancel");
+        form.Close();
+    }
+
+    [Fact]
+    public void SaveWithAnEmptyFieldShowsTheMessageAndKeepsTheRecord()
+    {
+        Lookups();
+        PasDataForm form = OpenDogForm();
+        Reflect.Click(form, "AddNew");
+        FillDog(form, "Bela");
+        Field<TextBoxEx>(form, "imeOcaTextBoxEx").Text = "";
+
+        List<string> shown = Ui.Answer(() => Reflect.Click(form, "Save"));
+
+        Assert.Equal(new[] { "One or more controls have invalid property value!" }, shown);
+        Assert.Equal(CurrentEditState.Insert, form.CurrentEditState);
+        Assert.Equal(System.Drawing.Color.LightSalmon, Field<TextBoxEx>(form, "imeOcaTextBoxEx").BackColor);
+        Assert.Empty(SavedDogs().Rows);
+
+        Field<TextBoxEx>(form, "imeOcaTextBoxEx").Text = "Otac";
+        Reflect.Click(form, "Save");
+        Assert.Single(SavedDogs().Rows);
+        form.Close();
+    }
+
+    static void ClickLink(SearchList list)
+    {
+        Reflect.Get<Button>(list, "_button").PerformClick();
         Ui.Pump();
-        Reflect.Get<SearchList>(form, "rasaSearchList").SelectedValue = rasa.rasaID;
-        Reflect.Get<SearchList>(form, "kategorijaSearchList").SelectedValue = kat.kategorijaID;
-        Reflect.Get<ComboBox>(form, "polIDComboBox").SelectedValue = (short)2;
-        Reflect.Get<SearchList>(form, "odgajivacDrzavaIDSearchList").SelectedValue = drzava.drzavaID;
-        Reflect.Get<SearchList>(form, "vlasnikDrzavaIDSearchList").SelectedValue = drzava.drzavaID;
+    }
+
+    [Fact]
+    public void EachLinkButtonOpensItsLookupForm()
+    {
+        Lookups();
+        PasDataForm form = OpenDogForm();
+        Reflect.Click(form, "AddNew");
+        List<string> opened = new List<string>();
+
+        foreach (string list in new[] { "kategorija", "fciGrupa", "rasa", "odgajivacDrzavaID", "odgajivacMestoID", "vlasnikDrzavaID", "vlasnikMestoID" })
+        {
+            opened.AddRange(Ui.Answer(() => ClickLink(Field<SearchList>(form, list + "SearchList")), handler: lookup => lookup.Close()));
+        }
+
+        Assert.Equal(new[] { "Kategorija", "FCI Grupa", "Rasa", "Država", "Mesto", "Država", "Mesto" }, opened);
+        Reflect.Click(form, "Cancel");
+        form.Close();
+    }
+
+    [Fact]
+    public void RowAddedInALookupFormComesBackSelected()
+    {
+        Lookups();
+        PasDataForm form = OpenDogForm();
+        Reflect.Click(form, "AddNew");
+        SearchList drzava = Field<SearchList>(form, "odgajivacDrzavaIDSearchList");
+
+        Ui.Answer(() => ClickLink(drzava), handler: lookup =>
+        {
+            Reflect.Click(lookup, "AddNew");
+            Reflect.Get<TextBoxEx>(lookup, "drzavaTextBoxEx").Text = "Slovenija";
+            Reflect.Click(lookup, "Save");
+            lookup.Close();
+        });
+
+        DogsDataSet.DrzavaRow added = Bratetra.Global.Data.MainDataSet.Drzava.Rows.Cast<DogsDataSet.DrzavaRow>().Single(r => r.drzavaNaziv == "Slovenija");
+        Assert.Equal(added.drzavaID, drzava.SelectedValue);
+        Reflect.Click(form, "Cancel");
+        form.Close();
+    }
+
+    [Fact]
+    public void TrialLimitRefusesTheDogAfterTheTenthWithTheLicenceMessage()
+    {
+        Seed seed = Lookups();
+        for (int i = 0; i < 11; i++)
+        {
+            seed.Pas(katalog, "Pas" + i, ovcar, 1, mladi, beograd, false);
+        }
+        PasDataForm form = OpenDogForm();
+        Reflect.Click(form, "AddNew");
+        FillDog(form, "Dvanaesti");
+
+        List<string> shown = Ui.Answer(() => Reflect.Click(form, "Save"));
+
+        Assert.Equal(new[] { "Ne možete više unostiti. Program nije licenciran. Molimo Vas unesite šifru za dalji rad!", "Šifra nije ispravna" }, shown);
+        Assert.Equal(11, SavedDogs().Rows.Count);
+        Assert.True(Program.TrailOptionOn);
+        Assert.Equal(CurrentEditState.Insert, form.CurrentEditState);
+        Reflect.Click(form, "Cancel");
+        form.Close();
+    }
+
+    [Fact]
+    public void FormLayoutIsKeptFromOneOpeningToTheNext()
+    {
+        Seed seed = Lookups();
+        seed.Kategorija("Otvorena", 2);
+        KategorijaDataForm form = new KategorijaDataForm();
+        form.Show();
         Ui.Pump();
-        Reflect.Get<SearchList>(form, "odgajivacMestoIDSearchList").SelectedValue = mesto.mestoID;
-        Reflect.Get<SearchList>(form, "vlasnikMestoIDSearchList").SelectedValue = mesto.mestoID;
-        var msgs = Ui.Answer(() => Reflect.Click(form, "Save"));
-        Console.WriteLine("msgs: " + string.Join("|", msgs));
-        DogsDataSet check = new DogsDataSet();
-        new PasTableAdapter().Fill(check.Pas, katalog.katalogID);
-        Assert.Single(check.Pas.Rows);
-        DogsDataSet.PasRow saved = (DogsDataSet.PasRow)check.Pas.Rows[0];
-        Console.WriteLine(saved.rasaNaziv + " " + saved.polNaziv + " " + saved.vlasnikMesto + " " + saved.placaSe);
+        DataGridView grid = Reflect.Get<DataGridEx>(form, "dataGridEx").DataGridView;
+        grid.Sort(grid.Columns["kategorijaNaziv"], System.ComponentModel.ListSortDirection.Descending);
+        grid.Columns["redniBroj"].Visible = false;
+        Reflect.Get<ToolStripButton>(form, "toolStripButtonList").Checked = false;
+        form.Close();
+
+        Universal.DataFormProperties saved = Program.MyProgramProperties.DataForms["KategorijaDataForm"];
+        Assert.False(saved.ListVisible);
+        Assert.Equal("kategorijaNaziv", saved.SortedColumn);
+
+        form = new KategorijaDataForm();
+        form.Show();
+        Ui.Pump();
+        grid = Reflect.Get<DataGridEx>(form, "dataGridEx").DataGridView;
+        Assert.False(Reflect.Get<ToolStripButton>(form, "toolStripButtonList").Checked);
+        Assert.False(grid.Columns["redniBroj"].Visible);
+        Assert.Equal("Otvorena", grid.Rows[0].Cells["kategorijaNaziv"].Value);
         form.Close();
     }
 }

@@ -42,7 +42,7 @@ static class Ui
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (before.Contains(form) || !form.Modal || !form.Visible)
+                if (before.Contains(form) || !form.Modal || !form.Visible || !form.IsHandleCreated)
                 {
                     continue;
                 }

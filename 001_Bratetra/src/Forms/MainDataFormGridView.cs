@@ -24,7 +24,8 @@ namespace Bratetra.Forms
         }
 
         /// <summary>
-        /// The table the form edits; setting it also picks the adapter that saves it.
+        /// The table the form edits; setting it also picks the adapter that saves it. The table
+        /// is shared by all forms, so each form browses, sorts and adds through a view of its own.
         /// </summary>
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public DataTable DataTable
@@ -34,6 +35,7 @@ namespace Bratetra.Forms
             {
                 _dataTable = value;
                 _tableAdapter = Global.Data.GetTableAdapter(value);
+                MainBindingSource.DataSource = new DataView(value);
             }
         }
 

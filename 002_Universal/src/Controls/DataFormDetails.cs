@@ -786,6 +786,14 @@ namespace Universal.Controls
                 throw new Exception("Access denied");
             }
 
+            // Mono's Binding drops the formattingEnabled argument of its constructor, which the
+            // designer's bindings pass as true; without it a null field or an entry that can't be
+            // parsed throws instead of being left to the validation.
+            foreach (Binding bind in MainBindingSource.CurrencyManager.Bindings)
+            {
+                bind.FormattingEnabled = true;
+            }
+
             // Set before base.OnLoad so Load handlers already see true.
             _onLoadPassed = true;
 
@@ -992,6 +1000,10 @@ namespace Universal.Controls
         /// </summary>
         protected override void OnShown(EventArgs e)
         {
+            // Mono's modal loop disables every window that exists when it starts, this one too
+            // when ShowDialog has already loaded it, and a disabled window takes no input.
+            Enabled = true;
+
             base.OnShown(e);
 
             bool clearControls = ClearControlsOnAddNew;
