@@ -165,3 +165,15 @@ class Seed
         }).pasID;
     }
 }
+
+static class Raise
+{
+    /// <summary>
+    /// Calls a form's own event handler, as the control it is wired to would.
+    /// </summary>
+    public static void Handler(object form, string name, EventArgs e)
+    {
+        form.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, e });
+        Ui.Pump();
+    }
+}

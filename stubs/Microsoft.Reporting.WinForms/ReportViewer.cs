@@ -72,17 +72,22 @@ namespace Microsoft.Reporting.WinForms
 
             XElement report = XDocument.Load(stream).Root;
             XNamespace ns = report.Name.Namespace;
-            foreach (XElement dataSet in report.Element(ns + "DataSets").Elements(ns + "DataSet").Reverse())
+            XElement[] dataSets = report.Element(ns + "DataSets").Elements(ns + "DataSet").ToArray();
+            foreach (XElement dataSet in dataSets)
             {
                 string name = (string)dataSet.Attribute("Name");
-                ReportDataSource source = LocalReport.DataSources.FirstOrDefault(s => s.Name == name);
-                if (source == null)
+                if (!LocalReport.DataSources.Any(s => s.Name == name))
                 {
-                    Controls.Clear();
                     ShowError("A data source instance has not been supplied for the data source '" + name + "'.");
                     return;
                 }
+            }
 
+            // Grids docked to the top stack up from the last one added, so they go in backwards.
+            foreach (XElement dataSet in dataSets.Reverse())
+            {
+                string name = (string)dataSet.Attribute("Name");
+                ReportDataSource source = LocalReport.DataSources.First(s => s.Name == name);
                 DataGridView grid = new DataGridView();
                 grid.Name = name;
                 grid.Dock = DockStyle.Top;

@@ -253,7 +253,12 @@ namespace Universal.Controls
                 // The inner combo is bound only at run time, so the designer never binds it to
                 // data.
                 if (this.DesignMode == false)
+                {
                     _comboBox.DataSource = value;
+                    // Mono raises no BindingContextChanged for a control that already has its
+                    // context, so the list's currency manager is also looked up here.
+                    _comboBox_BindingContextChanged(this, EventArgs.Empty);
+                }
             }
         }
 

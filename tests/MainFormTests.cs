@@ -1,0 +1,159 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+using Bratetra;
+using Bratetra.Data;
+using Bratetra.Forms;
+using Universal.Controls;
+using Xunit;
+
+public class MainFormTests
+{
+    static MainForm Open()
+    {
+        MainForm form = new MainForm();
+        form.Show();
+        Ui.Pump();
+        return form;
+    }
+
+    static string LabelText(MainForm form, string label)
+    {
+        return Reflect.Get<Label>(form, label).Text;
+    }
+
+    static void Enter(MainForm form, string node)
+    {
+        TreeView tree = Reflect.Get<TreeView>(form, "mainTreeView");
+        tree.SelectedNode = tree.Nodes.Find(node, true)[0];
+        Raise.Handler(form, "mainTreeView_KeyPress", new KeyPressEventArgs('\r'));
+    }
+
+    [Fact]
+    public void ClubLabelShowsTheNameSavedInTheClubForm()
+    {
+        Ui.FreshDatabase();
+        Seed seed = new Seed();
+        int beograd = seed.Mesto("Beograd", "11000", seed.Drzava("Srbija"));
+        MainForm form = Open();
+        Assert.Equal("Unesite naziv!", LabelText(form, "kinoloskoDrustvoLabel"));
+
+        Ui.Answer(() => Raise.Handler(form, "kinoloskoDrustvoLabel_Click", EventArgs.Empty), handler: club =>
+        {
+            Reflect.Click(club, "Edit");
+            Reflect.Get<TextBoxEx>(club, "nazivKinoloskogDrustvaTextBoxEx").Text = "KD Beograd";
+            foreach (string box in new[] { "adresa", "telefon", "email", "web" })
+            {
+                Reflect.Get<TextBoxEx>(club, box + "TextBoxEx").Text = box;
+            }
+            Reflect.Get<SearchList>(club, "mestoIDSearchList").TextBox.Text = "11000";
+            Reflect.Click(club, "Save");
+            club.Close();
+        });
+
+        Assert.Equal("KD Beograd", LabelText(form, "kinoloskoDrustvoLabel"));
+        DogsDataSet.KinoloskoDrustvoDataTable saved = new DogsDataSet().KinoloskoDrustvo;
+        new Bratetra.Data.DogsDataSetTableAdapters.KinoloskoDrustvoTableAdapter().Fill(saved);
+        Assert.Equal(beograd, saved[0].mestoID);
+        form.Close();
+    }
+
+    [Fact]
+    public void CatalogueIsChosenOnlyWithNoWindowOpenAndShownByItsNumber()
+    {
+        Ui.FreshDatabase();
+        Seed seed = new Seed();
+        seed.Katalog(2026, "Jesen");
+        short prolece = seed.Katalog(2027, "Proleće");
+        MainForm form = Open();
+        Assert.Equal("Izaberite katalog!", LabelText(form, "kataloskaGodinaLabel"));
+
+        Enter(form, "nodeKatalog");
+        List<string> refused = Ui.Answer(() => Raise.Handler(form, "kataloskaGodinaLabel_Click", EventArgs.Empty));
+        Assert.Equal(new[] { "Prvo zatvorite sve aktivne forme!" }, refused);
+        form.MdiChildren[0].Close();
+        Ui.Pump();
+
+        Ui.Answer(() => Raise.Handler(form, "kataloskaGodinaLabel_Click", EventArgs.Empty), handler: choice =>
+        {
+            Reflect.Get<ComboBox>(choice, "katalogComboBox").SelectedValue = prolece;
+            Reflect.Get<Button>(choice, "izaberiButton").PerformClick();
+        });
+
+        Assert.Equal(prolece, Program.MyProgramProperties.katalogID);
+        Assert.Equal("2027", LabelText(form, "kataloskaGodinaLabel"));
+        form.Close();
+    }
+
+    [Fact]
+    public void ChoiceAndLayoutsSurviveTheSavedPropertiesAndADeletedCatalogueResetsTheChoice()
+    {
+        Ui.FreshDatabase();
+        Seed seed = new Seed();
+        short katalog = seed.Katalog(2026, "Jesen");
+        Program.MyProgramProperties.katalogID = katalog;
+        Program.MyProgramProperties.DataForms.Add(new Universal.DataFormProperties("PasDataForm") { ListVisible = true, SortedColumn = "Ime" });
+
+        XmlSerializer serializer = new XmlSerializer(typeof(BratetraProperties));
+        StringWriter file = new StringWriter();
+        serializer.Serialize(file, Program.MyProgramProperties);
+        Program.MyProgramProperties = (BratetraProperties)serializer.Deserialize(new StringReader(file.ToString()));
+
+        MainForm form = Open();
+        Assert.Equal("2026", LabelText(form, "kataloskaGodinaLabel"));
+        Assert.Equal("Ime", Program.MyProgramProperties.DataForms["PasDataForm"].SortedColumn);
+        form.Close();
+
+        seed.Set.Katalog.Rows[0].Delete();
+        Bratetra.Global.Data.GetTableAdapter(seed.Set.Katalog).Update(seed.Set.Katalog);
+        Bratetra.Global.Data.MainDataSet.Clear();
+        form = Open();
+        Assert.Equal(-1, Program.MyProgramProperties.katalogID);
+        form.Close();
+    }
+
+    [Fact]
+    public void DogEntryIsRefusedWithNoCatalogueChosen()
+    {
+        Ui.FreshDatabase();
+        MainForm form = Open();
+
+        List<string> shown = Ui.Answer(() => Enter(form, "nodePas"));
+
+        Assert.Equal(new[] { "Izaberite katalog pre unosa!" }, shown);
+        Assert.Empty(form.MdiChildren);
+        form.Close();
+    }
+
+    [Fact]
+    public void TreeOpensLeavesTogglesBranchesAndTheStartButtonHidesIt()
+    {
+        Ui.FreshDatabase();
+        MainForm form = Open();
+        TreeView tree = Reflect.Get<TreeView>(form, "mainTreeView");
+
+        Enter(form, "obradaNode");
+        Assert.False(tree.Nodes["obradaNode"].IsExpanded);
+        Enter(form, "obradaNode");
+        Assert.True(tree.Nodes["obradaNode"].IsExpanded);
+
+        tree.SelectedNode = tree.Nodes.Find("nodeKatalog", true)[0];
+        Raise.Handler(form, "mainTreeView_MouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+        Enter(form, "nodeKatalog");
+        Assert.Equal(new[] { "KatalogDataForm" }, form.MdiChildren.Select(f => f.Name));
+
+        Enter(form, "nodeReportKatalog");
+        ToolStrip tabs = Reflect.Get<ToolStrip>(Reflect.Get<MdiTabManager>(form, "mdiTabManager2"), "_toolStrip");
+        Assert.Equal(new[] { "Katalog", "Izveštaj - Katalog" }, tabs.Items.OfType<ToolStripButton>().Select(b => b.Text));
+
+        Reflect.Get<ToolStripButton>(form, "StartToolStripButton").PerformClick();
+        Assert.False(tree.Visible);
+        Assert.False(Reflect.Get<Splitter>(form, "splitter1").Visible);
+        Reflect.Get<ToolStripButton>(form, "StartToolStripButton").PerformClick();
+        Assert.True(tree.Visible);
+        form.Close();
+    }
+}
