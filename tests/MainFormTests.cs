@@ -146,8 +146,14 @@ public class MainFormTests
         Assert.Equal(new[] { "KatalogDataForm" }, form.MdiChildren.Select(f => f.Name));
 
         Enter(form, "nodeReportKatalog");
-        ToolStrip tabs = Reflect.Get<ToolStrip>(Reflect.Get<MdiTabManager>(form, "mdiTabManager2"), "_toolStrip");
+        MdiTabManager manager = Reflect.Get<MdiTabManager>(form, "mdiTabManager2");
+        ToolStrip tabs = Reflect.Get<ToolStrip>(manager, "_toolStrip");
         Assert.Equal(new[] { "Katalog", "Izveštaj - Katalog" }, tabs.Items.OfType<ToolStripButton>().Select(b => b.Text));
+        Button close = Reflect.Get<Button>(manager, "_closeButton");
+        Assert.Equal(manager.Width - 2, close.Right);
+        close.PerformClick();
+        Ui.Pump();
+        Assert.Equal(new[] { "Katalog" }, tabs.Items.OfType<ToolStripButton>().Select(b => b.Text));
 
         Reflect.Get<ToolStripButton>(form, "StartToolStripButton").PerformClick();
         Assert.False(tree.Visible);

@@ -289,7 +289,7 @@ public class UniversalTests
         Assert.Equal(new[] { "Katalog", "Podaci psa" }, strip.Items.OfType<ToolStripButton>().Select(b => b.Text));
         Assert.True(strip.Items.OfType<ToolStripButton>().Last().Checked);
 
-        second.Close();
+        Reflect.Get<Button>(tabs, "_closeButton").PerformClick();
         Ui.Pump();
         Assert.Equal(new[] { "Katalog" }, strip.Items.OfType<ToolStripButton>().Select(b => b.Text));
         parent.Close();

@@ -136,6 +136,9 @@ namespace Universal.Controls
         {
             // Follows the strip's height, which increases when the tabs wrap.
             Height = _toolStrip.Height;
+            // Mono's layout loses the anchor of the close button, so it is put back at the right
+            // edge here.
+            _closeButton.Left = Width - _closeButton.Width - 2;
             base.OnResize(e);
         }
 
