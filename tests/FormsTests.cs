@@ -175,24 +175,39 @@ public class FormsTests
         form.Close();
     }
 
+    /// <summary>
+    /// On a first start no group or breed exists: both are added from the dog form's link buttons,
+    /// each comes back chosen and the breed list follows the new group.
+    /// </summary>
     [Fact]
-    public void RowAddedInALookupFormComesBackSelected()
+    public void RowsAddedInLookupFormsComeBackSelected()
     {
-        Lookups();
+        Ui.FreshDatabase();
+        Program.MyProgramProperties.katalogID = new Seed().Katalog(2026, "Jesen");
         PasDataForm form = OpenDogForm();
         Reflect.Click(form, "AddNew");
-        SearchList drzava = Field<SearchList>(form, "odgajivacDrzavaIDSearchList");
+        SearchList grupa = Field<SearchList>(form, "fciGrupaSearchList");
+        SearchList rasa = Field<SearchList>(form, "rasaSearchList");
 
-        Ui.Answer(() => ClickLink(drzava), handler: lookup =>
+        Ui.Answer(() => ClickLink(grupa), handler: lookup =>
         {
             Reflect.Click(lookup, "AddNew");
-            Reflect.Get<TextBoxEx>(lookup, "drzavaTextBoxEx").Text = "Slovenija";
+            Reflect.Get<TextBoxEx>(lookup, "fCIGrupaTextBoxEx").Text = "I";
+            Reflect.Click(lookup, "Save");
+            lookup.Close();
+        });
+        Ui.Answer(() => ClickLink(rasa), handler: lookup =>
+        {
+            Reflect.Click(lookup, "AddNew");
+            Reflect.Get<TextBoxEx>(lookup, "rasaTextBoxEx").Text = "Nemački ovčar";
             Reflect.Click(lookup, "Save");
             lookup.Close();
         });
 
-        DogsDataSet.DrzavaRow added = Bratetra.Global.Data.MainDataSet.Drzava.Rows.Cast<DogsDataSet.DrzavaRow>().Single(r => r.drzavaNaziv == "Slovenija");
-        Assert.Equal(added.drzavaID, drzava.SelectedValue);
+        DogsDataSet.RasaRow added = (DogsDataSet.RasaRow)Bratetra.Global.Data.MainDataSet.Rasa.Rows[0];
+        Assert.Equal(added.fciGrupaID, grupa.SelectedValue);
+        Assert.Equal(added.rasaID, rasa.SelectedValue);
+        Assert.Equal("Nemački ovčar", rasa.ComboBox.Text);
         Reflect.Click(form, "Cancel");
         form.Close();
     }

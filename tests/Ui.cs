@@ -24,6 +24,15 @@ static class Ui
         string file = Path.Combine(Path.GetTempPath(), "bratetra-test-" + Guid.NewGuid().ToString("N") + ".db");
         Bratetra.Properties.Settings.Default["DogsDatabase"] = file;
         Bratetra.Global.Data.MainDataSet.Clear();
+        // Clearing keeps the tables' key counters, which a new program start would not.
+        foreach (System.Data.DataTable table in Bratetra.Global.Data.MainDataSet.Tables)
+        {
+            foreach (System.Data.DataColumn key in table.Columns.Cast<System.Data.DataColumn>().Where(c => c.AutoIncrement))
+            {
+                object counter = typeof(System.Data.DataColumn).GetField("_autoInc", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(key);
+                counter.GetType().GetField("_current", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(counter, key.AutoIncrementSeed);
+            }
+        }
         Bratetra.Program.MyProgramProperties = new Bratetra.BratetraProperties();
         Bratetra.Program.TrailOptionOn = true;
         return file;

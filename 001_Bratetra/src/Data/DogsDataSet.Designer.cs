@@ -115,6 +115,8 @@ namespace Bratetra.Data {
         
         /// <summary>
         ///Relations are made without constraints, because the forms fill only the tables they show.
+        ///The new tables number new rows from 1, as the database does, so a list filtered on a row
+        ///just added keeps the key the database gives it.
         ///</summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitClass() {
@@ -1009,6 +1011,7 @@ namespace Bratetra.Data {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columndrzavaID}, true));
                 this.columndrzavaID.AutoIncrement = true;
+                this.columndrzavaID.AutoIncrementSeed = 1;
                 this.columndrzavaID.AllowDBNull = false;
                 this.columndrzavaID.Unique = true;
             }
@@ -1074,6 +1077,7 @@ namespace Bratetra.Data {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnrasaID}, true));
                 this.columnrasaID.AutoIncrement = true;
+                this.columnrasaID.AutoIncrementSeed = 1;
                 this.columnrasaID.AllowDBNull = false;
                 this.columnrasaID.Unique = true;
             }
@@ -1129,6 +1133,7 @@ namespace Bratetra.Data {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnfciGrupaID}, true));
                 this.columnfciGrupaID.AutoIncrement = true;
+                this.columnfciGrupaID.AutoIncrementSeed = 1;
                 this.columnfciGrupaID.AllowDBNull = false;
                 this.columnfciGrupaID.Unique = true;
             }
@@ -1204,6 +1209,7 @@ namespace Bratetra.Data {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnmestoID}, true));
                 this.columnmestoID.AutoIncrement = true;
+                this.columnmestoID.AutoIncrementSeed = 1;
                 this.columnmestoID.AllowDBNull = false;
                 this.columnmestoID.Unique = true;
             }
@@ -1559,6 +1565,7 @@ namespace Bratetra.Data {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnpasID}, true));
                 this.columnpasID.AutoIncrement = true;
+                this.columnpasID.AutoIncrementSeed = 1;
                 this.columnpasID.AllowDBNull = false;
                 this.columnpasID.Unique = true;
             }
@@ -1614,6 +1621,7 @@ namespace Bratetra.Data {
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnpolID}, true));
                 this.columnpolID.AutoIncrement = true;
+                this.columnpolID.AutoIncrementSeed = 1;
                 this.columnpolID.AllowDBNull = false;
                 this.columnpolID.Unique = true;
             }
