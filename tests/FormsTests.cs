@@ -90,8 +90,8 @@ public class FormsTests
         Reflect.Click(form, "Save");
 
         DogsDataSet.PasRow saved = (DogsDataSet.PasRow)SavedDogs().Rows.Cast<DataRow>().Single();
-        Assert.Equal(new object[] { "Bela", "IX", "Pudla", "Ženka", "Mladi", "Beograd", "Srbija", new DateTime(2021, 3, 4), true, katalog },
-            new object[] { saved.Ime, saved.fciGrupaNaziv, saved.rasaNaziv, saved.polNaziv, saved.kategorijaNaziv, saved.vlasnikMesto, saved.odgajivacDrzava, saved.DatumRodjenja, saved.placaSe, saved.katalogID });
+        Assert.Equal(new object[] { "Bela", "IX", "Pudla", "Ženka", "Mladi", "Beograd", "Srbija", new DateTime(2021, 3, 4), true, katalog, "odgajivacIme", "vlasnikUlica" },
+            new object[] { saved.Ime, saved.fciGrupaNaziv, saved.rasaNaziv, saved.polNaziv, saved.kategorijaNaziv, saved.vlasnikMesto, saved.odgajivacDrzava, saved.DatumRodjenja, saved.placaSe, saved.katalogID, saved.OdgajivacIme, saved.VlasnikUlica });
         DataGridView grid = Reflect.Get<DataGridEx>(form, "dataGridEx").DataGridView;
         Assert.Equal("Pudla", grid.Rows[0].Cells["rasaNaziv"].Value);
         Assert.Equal("Rasa", grid.Columns["rasaNaziv"].HeaderText);

@@ -786,6 +786,8 @@ namespace Universal.Controls
                 throw new Exception("Access denied");
             }
 
+            RegisterBindings(this);
+
             // Mono's Binding drops the formattingEnabled argument of its constructor, which the
             // designer's bindings pass as true; without it a null field or an entry that can't be
             // parsed throws instead of being left to the validation.
@@ -798,6 +800,31 @@ namespace Universal.Controls
             _onLoadPassed = true;
 
             base.OnLoad(e);
+        }
+        /// <summary>
+        /// Mono leaves out of their binding manager the bindings of controls that reached the form
+        /// through a container added to it before them; added again, they join it.
+        /// </summary>
+        private static void RegisterBindings(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                List<Binding> unbound = new List<Binding>();
+                foreach (Binding bind in control.DataBindings)
+                {
+                    if (bind.BindingManagerBase == null)
+                    {
+                        unbound.Add(bind);
+                    }
+                }
+                foreach (Binding bind in unbound)
+                {
+                    control.DataBindings.Remove(bind);
+                    control.DataBindings.Add(bind);
+                }
+
+                RegisterBindings(control);
+            }
         }
         /// <summary>
         /// Yes saves, and a false result keeps the form open. No discards the pending edit and
