@@ -33,6 +33,18 @@ public class MainFormTests
     }
 
     [Fact]
+    public void SplashCreatesTheDatabaseBesideItsFadeAndClosesItself()
+    {
+        string file = Ui.FreshDatabase();
+        DateTime start = DateTime.Now;
+
+        Application.Run(new AboutForm(delegate { Bratetra.Data.Database.Open().Dispose(); }));
+
+        Assert.True(File.Exists(file));
+        Assert.InRange((DateTime.Now - start).TotalSeconds, 1, 30);
+    }
+
+    [Fact]
     public void ClubLabelShowsTheNameSavedInTheClubForm()
     {
         Ui.FreshDatabase();
