@@ -5,7 +5,6 @@
 // the fields the report declares for it.
 using System.Collections.ObjectModel;
 using System.Linq;
-using System.IO;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
@@ -63,14 +62,7 @@ namespace Microsoft.Reporting.WinForms
         {
             Controls.Clear();
 
-            Stream stream = LocalReport.ReportAssembly == null ? null : LocalReport.ReportAssembly.GetManifestResourceStream(LocalReport.ReportEmbeddedResource);
-            if (stream == null)
-            {
-                ShowError("The report definition for report '" + LocalReport.ReportEmbeddedResource + "' has not been specified");
-                return;
-            }
-
-            XElement report = XDocument.Load(stream).Root;
+            XElement report = XDocument.Load(LocalReport.ReportAssembly.GetManifestResourceStream(LocalReport.ReportEmbeddedResource)).Root;
             XNamespace ns = report.Name.Namespace;
             XElement[] dataSets = report.Element(ns + "DataSets").Elements(ns + "DataSet").ToArray();
             foreach (XElement dataSet in dataSets)
