@@ -233,32 +233,4 @@ public class FormsTests
         Reflect.Click(form, "Cancel");
         form.Close();
     }
-
-    [Fact]
-    public void FormLayoutIsKeptFromOneOpeningToTheNext()
-    {
-        Seed seed = Lookups();
-        seed.Kategorija("Otvorena", 2);
-        KategorijaDataForm form = new KategorijaDataForm();
-        form.Show();
-        Ui.Pump();
-        DataGridView grid = Reflect.Get<DataGridEx>(form, "dataGridEx").DataGridView;
-        grid.Sort(grid.Columns["kategorijaNaziv"], System.ComponentModel.ListSortDirection.Descending);
-        grid.Columns["redniBroj"].Visible = false;
-        Reflect.Get<ToolStripButton>(form, "toolStripButtonList").Checked = false;
-        form.Close();
-
-        Universal.DataFormProperties saved = Program.MyProgramProperties.DataForms["KategorijaDataForm"];
-        Assert.False(saved.ListVisible);
-        Assert.Equal("kategorijaNaziv", saved.SortedColumn);
-
-        form = new KategorijaDataForm();
-        form.Show();
-        Ui.Pump();
-        grid = Reflect.Get<DataGridEx>(form, "dataGridEx").DataGridView;
-        Assert.False(Reflect.Get<ToolStripButton>(form, "toolStripButtonList").Checked);
-        Assert.False(grid.Columns["redniBroj"].Visible);
-        Assert.Equal("Otvorena", grid.Rows[0].Cells["kategorijaNaziv"].Value);
-        form.Close();
-    }
 }

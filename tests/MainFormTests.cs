@@ -128,6 +128,32 @@ public class MainFormTests
     }
 
     [Fact]
+    public void LayoutOfAFormInATabIsKeptFromOneOpeningToTheNext()
+    {
+        Ui.FreshDatabase();
+        Seed seed = new Seed();
+        seed.Katalog(2026, "Jesen");
+        seed.Katalog(2027, "Proleće");
+        MainForm form = Open();
+        Button close = Reflect.Get<Button>(Reflect.Get<MdiTabManager>(form, "mdiTabManager2"), "_closeButton");
+
+        Enter(form, "nodeKatalog");
+        DataGridView grid = Reflect.Get<DataGridEx>(form.MdiChildren[0], "dataGridEx").DataGridView;
+        grid.Sort(grid.Columns["kataloskiBroj"], System.ComponentModel.ListSortDirection.Descending);
+        grid.Columns["katalogID"].Visible = false;
+        grid.Columns["nazivKataloga"].Width = 170;
+        close.PerformClick();
+        Ui.Pump();
+
+        Enter(form, "nodeKatalog");
+        grid = Reflect.Get<DataGridEx>(form.MdiChildren[0], "dataGridEx").DataGridView;
+        Assert.False(grid.Columns["katalogID"].Visible);
+        Assert.Equal(170, grid.Columns["nazivKataloga"].Width);
+        Assert.Equal((short)2027, grid.Rows[0].Cells["kataloskiBroj"].Value);
+        form.Close();
+    }
+
+    [Fact]
     public void DogEntryIsRefusedWithNoCatalogueChosen()
     {
         Ui.FreshDatabase();

@@ -110,7 +110,11 @@ namespace Bratetra.Forms
             return true;
         }
 
-        protected override void OnFormClosed(FormClosedEventArgs e)
+        /// <summary>
+        /// The layout is read while the form closes: under Mono an MDI child's grid has no columns
+        /// left once the form is closed.
+        /// </summary>
+        protected override void OnFormClosing(FormClosingEventArgs e)
         {
             DataFormProperties properties = GetProperties();
             if (Program.MyProgramProperties.DataForms.Contains(Name))
@@ -122,7 +126,7 @@ namespace Bratetra.Forms
                 Program.MyProgramProperties.DataForms.Add(properties);
             }
 
-            base.OnFormClosed(e);
+            base.OnFormClosing(e);
         }
     }
 }
