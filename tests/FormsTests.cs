@@ -36,12 +36,16 @@ public class FormsTests
         return seed;
     }
 
+    /// <summary>
+    /// Opens Obrada › Evidencija pasa in a new main window; closing that window closes the form.
+    /// </summary>
     static PasDataForm OpenDogForm()
     {
-        PasDataForm form = new PasDataForm();
-        form.Show();
+        MainForm main = new MainForm();
+        main.Show();
+        Ui.Enter(main, "nodePas");
         Ui.Pump();
-        return form;
+        return (PasDataForm)main.MdiChildren.Single();
     }
 
     static T Field<T>(Form form, string name)
@@ -107,7 +111,7 @@ public class FormsTests
 
         Ui.Answer(() => Reflect.Click(form, "Delete"), DialogResult.Yes);
         Assert.Empty(SavedDogs().Rows);
-        form.Close();
+        form.MdiParent.Close();
     }
 
     [Fact]
@@ -126,7 +130,7 @@ public class FormsTests
         Assert.Equal(new object[] { "Zagreb" }, Field<SearchList>(form, "odgajivacMestoIDSearchList").ComboBox.Items.Cast<DataRowView>().Select(r => r["mestoNaziv"]));
         Assert.Equal(new object[] { "Beograd" }, Field<SearchList>(form, "vlasnikMestoIDSearchList").ComboBox.Items.Cast<DataRowView>().Select(r => r["mestoNaziv"]));
         Reflect.Click(form, "Cancel");
-        form.Close();
+        form.MdiParent.Close();
     }
 
     [Fact]
@@ -148,7 +152,24 @@ public class FormsTests
         Field<TextBoxEx>(form, "imeOcaTextBoxEx").Text = "Otac";
         Reflect.Click(form, "Save");
         Assert.Single(SavedDogs().Rows);
-        form.Close();
+        form.MdiParent.Close();
+    }
+
+    [Fact]
+    public void DogSavedIntoASortedListIsShownWithItsLookups()
+    {
+        Lookups().Pas(katalog, "Rex", ovcar, 1, mladi, beograd, false);
+        PasDataForm form = OpenDogForm();
+        DataGridView grid = Reflect.Get<DataGridEx>(form, "dataGridEx").DataGridView;
+        grid.Sort(grid.Columns["Ime"], System.ComponentModel.ListSortDirection.Ascending);
+
+        Reflect.Click(form, "AddNew");
+        FillDog(form, "Ara");
+        Reflect.Click(form, "Save");
+
+        Assert.Equal("Ara", Field<TextBoxEx>(form, "imeTextBoxEx").Text);
+        Assert.Equal(new object[] { "Ara", "Pudla", "Ženka" }, new[] { "Ime", "rasaNaziv", "polNaziv" }.Select(c => grid.Rows[0].Cells[c].Value));
+        form.MdiParent.Close();
     }
 
     static void ClickLink(SearchList list)
@@ -172,7 +193,7 @@ public class FormsTests
 
         Assert.Equal(new[] { "Kategorija", "FCI Grupa", "Rasa", "Država", "Mesto", "Država", "Mesto" }, opened);
         Reflect.Click(form, "Cancel");
-        form.Close();
+        form.MdiParent.Close();
     }
 
     /// <summary>
@@ -209,7 +230,7 @@ public class FormsTests
         Assert.Equal(added.rasaID, rasa.SelectedValue);
         Assert.Equal("Nemački ovčar", rasa.ComboBox.Text);
         Reflect.Click(form, "Cancel");
-        form.Close();
+        form.MdiParent.Close();
     }
 
     [Fact]
@@ -231,6 +252,6 @@ public class FormsTests
         Assert.True(Program.TrailOptionOn);
         Assert.Equal(CurrentEditState.Insert, form.CurrentEditState);
         Reflect.Click(form, "Cancel");
-        form.Close();
+        form.MdiParent.Close();
     }
 }

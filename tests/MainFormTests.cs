@@ -25,13 +25,6 @@ public class MainFormTests
         return Reflect.Get<Label>(form, label).Text;
     }
 
-    static void Enter(MainForm form, string node)
-    {
-        TreeView tree = Reflect.Get<TreeView>(form, "mainTreeView");
-        tree.SelectedNode = tree.Nodes.Find(node, true)[0];
-        Raise.Handler(form, "mainTreeView_KeyPress", new KeyPressEventArgs('\r'));
-    }
-
     [Fact]
     public void SplashCreatesTheDatabaseBesideItsFadeAndClosesItself()
     {
@@ -83,7 +76,7 @@ public class MainFormTests
         MainForm form = Open();
         Assert.Equal("Izaberite katalog!", LabelText(form, "kataloskaGodinaLabel"));
 
-        Enter(form, "nodeKatalog");
+        Ui.Enter(form, "nodeKatalog");
         List<string> refused = Ui.Answer(() => Raise.Handler(form, "kataloskaGodinaLabel_Click", EventArgs.Empty));
         Assert.Equal(new[] { "Prvo zatvorite sve aktivne forme!" }, refused);
         form.MdiChildren[0].Close();
@@ -137,7 +130,7 @@ public class MainFormTests
         MainForm form = Open();
         Button close = Reflect.Get<Button>(Reflect.Get<MdiTabManager>(form, "mdiTabManager2"), "_closeButton");
 
-        Enter(form, "nodeKatalog");
+        Ui.Enter(form, "nodeKatalog");
         DataGridView grid = Reflect.Get<DataGridEx>(form.MdiChildren[0], "dataGridEx").DataGridView;
         grid.Sort(grid.Columns["kataloskiBroj"], System.ComponentModel.ListSortDirection.Descending);
         grid.Columns["katalogID"].Visible = false;
@@ -145,7 +138,7 @@ public class MainFormTests
         close.PerformClick();
         Ui.Pump();
 
-        Enter(form, "nodeKatalog");
+        Ui.Enter(form, "nodeKatalog");
         grid = Reflect.Get<DataGridEx>(form.MdiChildren[0], "dataGridEx").DataGridView;
         Assert.False(grid.Columns["katalogID"].Visible);
         Assert.Equal(170, grid.Columns["nazivKataloga"].Width);
@@ -159,7 +152,7 @@ public class MainFormTests
         Ui.FreshDatabase();
         MainForm form = Open();
 
-        List<string> shown = Ui.Answer(() => Enter(form, "nodePas"));
+        List<string> shown = Ui.Answer(() => Ui.Enter(form, "nodePas"));
 
         Assert.Equal(new[] { "Izaberite katalog pre unosa!" }, shown);
         Assert.Empty(form.MdiChildren);
@@ -173,17 +166,17 @@ public class MainFormTests
         MainForm form = Open();
         TreeView tree = Reflect.Get<TreeView>(form, "mainTreeView");
 
-        Enter(form, "obradaNode");
+        Ui.Enter(form, "obradaNode");
         Assert.False(tree.Nodes["obradaNode"].IsExpanded);
-        Enter(form, "obradaNode");
+        Ui.Enter(form, "obradaNode");
         Assert.True(tree.Nodes["obradaNode"].IsExpanded);
 
         tree.SelectedNode = tree.Nodes.Find("nodeKatalog", true)[0];
         Raise.Handler(form, "mainTreeView_MouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
-        Enter(form, "nodeKatalog");
+        Ui.Enter(form, "nodeKatalog");
         Assert.Equal(new[] { "KatalogDataForm" }, form.MdiChildren.Select(f => f.Name));
 
-        Enter(form, "nodeReportKatalog");
+        Ui.Enter(form, "nodeReportKatalog");
         MdiTabManager manager = Reflect.Get<MdiTabManager>(form, "mdiTabManager2");
         ToolStrip tabs = Reflect.Get<ToolStrip>(manager, "_toolStrip");
         Assert.Equal(new[] { "Katalog", "Izveštaj - Katalog" }, tabs.Items.OfType<ToolStripButton>().Select(b => b.Text));

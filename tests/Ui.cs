@@ -39,6 +39,16 @@ static class Ui
     }
 
     /// <summary>
+    /// Opens the main window's tree item as Enter does.
+    /// </summary>
+    public static void Enter(Bratetra.Forms.MainForm form, string node)
+    {
+        TreeView tree = Reflect.Get<TreeView>(form, "mainTreeView");
+        tree.SelectedNode = tree.Nodes.Find(node, true)[0];
+        Raise.Handler(form, "mainTreeView_KeyPress", new KeyPressEventArgs('\r'));
+    }
+
+    /// <summary>
     /// Runs the step; each modal window that opens meanwhile is closed with the given answer, or
     /// handed to the given handler, and its message (for a message box) or caption is recorded.
     /// </summary>

@@ -82,10 +82,13 @@ namespace Bratetra.Forms
         }
 
         /// <summary>
-        /// A failed validation shows its message and keeps the record open for correction.
+        /// A failed validation shows its message and keeps the record open for correction. In a
+        /// sorted list the saved row moves to its sorted place, so the form moves with it before
+        /// the row is re-read.
         /// </summary>
         protected override bool OnSave(object savingObject)
         {
+            DataRow saved = ((DataRowView)MainBindingSource.Current).Row;
             try
             {
                 base.OnSave(savingObject);
@@ -97,6 +100,8 @@ namespace Bratetra.Forms
             }
 
             _tableAdapter.Update(DataTable);
+            string key = DataTable.PrimaryKey[0].ColumnName;
+            MainBindingSource.Position = MainBindingSource.Find(key, saved[key]);
             RefreshData();
 
             return true;
