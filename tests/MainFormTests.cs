@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Bratetra;
@@ -143,6 +144,55 @@ public class MainFormTests
         Assert.False(grid.Columns["katalogID"].Visible);
         Assert.Equal(170, grid.Columns["nazivKataloga"].Width);
         Assert.Equal((short)2027, grid.Rows[0].Cells["kataloskiBroj"].Value);
+        form.Close();
+    }
+
+    [Fact]
+    public void DuplicateCatalogueIsRefusedWithTheMessageAndKeptForCorrection()
+    {
+        Ui.FreshDatabase();
+        new Seed().Katalog(2026, "Jesen");
+        MainForm form = Open();
+        Ui.Enter(form, "nodeKatalog");
+        Form katalog = form.MdiChildren[0];
+
+        Reflect.Click(katalog, "AddNew");
+        List<string> shown = Ui.Answer(() => Reflect.Click(katalog, "Save"));
+
+        Assert.Equal("Column 'kataloskiBroj' is constrained to be unique.  Value '2026' is already present.", Assert.Single(shown));
+        Assert.Equal(CurrentEditState.Insert, ((DataFormDetails)katalog).CurrentEditState);
+        Reflect.Get<TextBoxEx>(katalog, "kataloskiBrojTextBoxEx").Text = "2027";
+        Reflect.Get<TextBoxEx>(katalog, "nazivKatalogaTextBoxEx").Text = "Proleće";
+        Reflect.Click(katalog, "Save");
+        DogsDataSet.KatalogDataTable saved = new DogsDataSet().Katalog;
+        new Bratetra.Data.DogsDataSetTableAdapters.KatalogTableAdapter().Fill(saved);
+        Assert.Equal(new[] { "Jesen", "Proleće" }, saved.Rows.Cast<DogsDataSet.KatalogRow>().Select(r => r.nazivKataloga));
+        form.Close();
+    }
+
+    [Fact]
+    public void CtrlF8CancelsTheEditAndF8SavesIt()
+    {
+        Ui.FreshDatabase();
+        new Seed().Katalog(2026, "Jesen");
+        MainForm form = Open();
+        Ui.Enter(form, "nodeKatalog");
+        DataFormDetails katalog = (DataFormDetails)form.MdiChildren[0];
+        TextBoxEx naziv = Reflect.Get<TextBoxEx>(katalog, "nazivKatalogaTextBoxEx");
+        Action<Keys> press = keys => typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(katalog, new object[] { new KeyEventArgs(keys) });
+
+        Reflect.Click(katalog, "Edit");
+        naziv.Text = "Proleće";
+        press(Keys.Control | Keys.F8);
+        Assert.Equal(CurrentEditState.None, katalog.CurrentEditState);
+        Assert.Equal("Jesen", naziv.Text);
+
+        Reflect.Click(katalog, "Edit");
+        naziv.Text = "Zima";
+        press(Keys.F8);
+        DogsDataSet.KatalogDataTable saved = new DogsDataSet().Katalog;
+        new Bratetra.Data.DogsDataSetTableAdapters.KatalogTableAdapter().Fill(saved);
+        Assert.Equal("Zima", saved.Rows[0]["nazivKataloga"]);
         form.Close();
     }
 

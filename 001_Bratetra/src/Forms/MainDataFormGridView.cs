@@ -82,7 +82,8 @@ namespace Bratetra.Forms
         }
 
         /// <summary>
-        /// A failed validation shows its message and keeps the record open for correction. In a
+        /// A failed validation, or a value the data set holds unique that is already there, shows
+        /// its message and keeps the record open for correction. In a
         /// sorted list the saved row moves to its sorted place, so the form moves with it before
         /// the row is re-read.
         /// </summary>
@@ -93,7 +94,7 @@ namespace Bratetra.Forms
             {
                 base.OnSave(savingObject);
             }
-            catch (ValidationRuleException ex)
+            catch (System.Exception ex) when (ex is ValidationRuleException || ex is ConstraintException)
             {
                 MessageBox.Show(ex.Message);
                 return false;

@@ -729,7 +729,15 @@ namespace Universal.Controls
                     }
                 case Keys.F8:
                     {
-                        toolStripButtonSave.PerformClick();
+                        // Ctrl+F8 cancels, as the Cancel button's tooltip says; plain F8 saves.
+                        if (e.Control)
+                        {
+                            toolStripButtonCancel.PerformClick();
+                        }
+                        else
+                        {
+                            toolStripButtonSave.PerformClick();
+                        }
                         e.SuppressKeyPress = true;
 
                         break;
