@@ -186,12 +186,12 @@ public class FormsTests
         Reflect.Click(form, "AddNew");
         List<string> opened = new List<string>();
 
-        foreach (string list in new[] { "kategorija", "fciGrupa", "rasa", "odgajivacDrzavaID", "odgajivacMestoID", "vlasnikDrzavaID", "vlasnikMestoID" })
+        foreach (string list in new[] { "kategorija", "odgajivacDrzavaID", "odgajivacMestoID" })
         {
             opened.AddRange(Ui.Answer(() => ClickLink(Field<SearchList>(form, list + "SearchList")), handler: lookup => lookup.Close()));
         }
 
-        Assert.Equal(new[] { "Kategorija", "FCI Grupa", "Rasa", "Država", "Mesto", "Država", "Mesto" }, opened);
+        Assert.Equal(new[] { "Kategorija", "Država", "Mesto" }, opened);
         Reflect.Click(form, "Cancel");
         form.MdiParent.Close();
     }

@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using System.Xml.Serialization;
 using Bratetra;
 using Bratetra.Data;
 using Bratetra.Forms;
@@ -103,10 +102,10 @@ public class MainFormTests
         Program.MyProgramProperties.katalogID = katalog;
         Program.MyProgramProperties.DataForms.Add(new Universal.DataFormProperties("PasDataForm") { ListVisible = true, SortedColumn = "Ime" });
 
-        XmlSerializer serializer = new XmlSerializer(typeof(BratetraProperties));
-        StringWriter file = new StringWriter();
-        serializer.Serialize(file, Program.MyProgramProperties);
-        Program.MyProgramProperties = (BratetraProperties)serializer.Deserialize(new StringReader(file.ToString()));
+        string file = Path.GetTempFileName();
+        Program.WriteProperties(file);
+        Program.MyProgramProperties = new BratetraProperties();
+        Program.ReadProperties(file);
 
         MainForm form = Open();
         Assert.Equal("2026", LabelText(form, "kataloskaGodinaLabel"));

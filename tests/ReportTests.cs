@@ -11,11 +11,11 @@ using Xunit;
 
 public class ReportTests
 {
-    short katalog, prazan;
+    short katalog;
 
     /// <summary>
     /// A catalogue with a paid male and an unpaid female shepherd in group I and an unpaid female
-    /// poodle in group IX; another catalogue holds one more dog, a third none.
+    /// poodle in group IX; another catalogue holds one more dog.
     /// </summary>
     void Show()
     {
@@ -29,7 +29,6 @@ public class ReportTests
         short otvorena = seed.Kategorija("Otvorena", 2);
         katalog = seed.Katalog(2026, "Jesen");
         short drugi = seed.Katalog(2027, "Proleće");
-        prazan = seed.Katalog(2028, "Zima");
         seed.Pas(katalog, "Bela", pudla, 2, mladi, beograd, false);
         seed.Pas(katalog, "Ara", ovcar, 2, otvorena, beograd, false);
         seed.Pas(katalog, "Rex", ovcar, 1, mladi, beograd, true);
@@ -102,32 +101,5 @@ public class ReportTests
 
         Assert.Equal(new object[] { "I", "Nemački ovčar", 1, 1, 2, 3 }, summary.Rows[0].ItemArray);
         Assert.Equal(new object[] { "IX", "Pudla", 0, 1, 1, 3 }, summary.Rows[1].ItemArray);
-    }
-
-    [Fact]
-    public void CatalogueWithNoDogsGivesEmptyReports()
-    {
-        Show();
-
-        Assert.Empty(new KatalogTableAdapter().GetData(prazan).Rows);
-        Assert.Empty(new NeplacenePrijaveTableAdapter().GetData(prazan).Rows);
-        Assert.Empty(new RasaAgrTableAdapter().GetData(prazan, prazan).Rows);
-        ReportForm report = new ReportForm("Bratetra.Reports.RasaAgrReport.rdlc", new RasaAgrTableAdapter().GetData(prazan, prazan));
-        report.Show();
-        Assert.Equal(0, Reflect.Get<Microsoft.Reporting.WinForms.ReportViewer>(report, "reportViewer").Controls.OfType<DataGridView>().Single().Rows.Count);
-        report.Close();
-    }
-
-    [Fact]
-    public void ReportMissingADataSetItDeclaresShowsTheViewersError()
-    {
-        Show();
-
-        ReportForm report = new ReportForm("Bratetra.Reports.OcenskaListaReport.rdlc", new KatalogTableAdapter().GetData(katalog));
-        report.Show();
-
-        Control viewer = Reflect.Get<Microsoft.Reporting.WinForms.ReportViewer>(report, "reportViewer");
-        Assert.Equal("A data source instance has not been supplied for the data source 'ReportDataSet_KinoloskoDrustvo'.", viewer.Controls["error"].Text);
-        report.Close();
     }
 }

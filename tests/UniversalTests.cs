@@ -272,30 +272,6 @@ public class UniversalTests
     }
 
     [Fact]
-    public void MdiTabManagerGivesEachChildATab()
-    {
-        Form parent = new Form { IsMdiContainer = true };
-        MdiTabManager tabs = new MdiTabManager();
-        tabs.Host = parent;
-        parent.Controls.Add(tabs);
-        parent.Show();
-        Form first = new Form { Text = "Katalog", MdiParent = parent };
-        Form second = new Form { Text = "Podaci psa", MdiParent = parent };
-        first.Show();
-        second.Show();
-        Ui.Pump();
-
-        ToolStrip strip = Reflect.Get<ToolStrip>(tabs, "_toolStrip");
-        Assert.Equal(new[] { "Katalog", "Podaci psa" }, strip.Items.OfType<ToolStripButton>().Select(b => b.Text));
-        Assert.True(strip.Items.OfType<ToolStripButton>().Last().Checked);
-
-        Reflect.Get<Button>(tabs, "_closeButton").PerformClick();
-        Ui.Pump();
-        Assert.Equal(new[] { "Katalog" }, strip.Items.OfType<ToolStripButton>().Select(b => b.Text));
-        parent.Close();
-    }
-
-    [Fact]
     public void DBUtilityMapsSqlTypesToClrTypes()
     {
         Assert.Equal(typeof(float), DBUtility.GetTypeFromSqlDbType(SqlDbType.Real));

@@ -26,23 +26,32 @@ namespace Bratetra
             Application.EnableVisualStyles();
 
             string propertiesFile = Path.Combine(Application.StartupPath, "BratetraProperties.xml");
-            XmlSerializer serializer = new XmlSerializer(typeof(BratetraProperties));
-            if (File.Exists(propertiesFile))
-            {
-                using (StreamReader reader = new StreamReader(propertiesFile))
-                {
-                    MyProgramProperties = (BratetraProperties)serializer.Deserialize(reader);
-                }
-            }
+            ReadProperties(propertiesFile);
 
             // The splash fades in and out while a thread beside it opens the database, creating
             // it where it is missing.
             Application.Run(new AboutForm(delegate { Database.Open().Dispose(); }));
             Application.Run(new MainForm());
 
+            WriteProperties(propertiesFile);
+        }
+
+        internal static void ReadProperties(string propertiesFile)
+        {
+            if (File.Exists(propertiesFile))
+            {
+                using (StreamReader reader = new StreamReader(propertiesFile))
+                {
+                    MyProgramProperties = (BratetraProperties)new XmlSerializer(typeof(BratetraProperties)).Deserialize(reader);
+                }
+            }
+        }
+
+        internal static void WriteProperties(string propertiesFile)
+        {
             using (StreamWriter writer = new StreamWriter(propertiesFile))
             {
-                serializer.Serialize(writer, MyProgramProperties);
+                new XmlSerializer(typeof(BratetraProperties)).Serialize(writer, MyProgramProperties);
             }
         }
     }

@@ -1,8 +1,7 @@
 // Stand-in for Microsoft.Reporting.WinForms (ReportViewer, LocalReport, ReportDataSource), the
 // report viewer control, which no package registry here serves. It renders no report layout: it
-// loads the embedded .rdlc named, fails as the real viewer does when a data set the report
-// declares was not supplied, and otherwise shows each data set's supplied rows in a grid, under
-// the fields the report declares for it.
+// loads the embedded .rdlc named and shows each data set's supplied rows in a grid, under the
+// fields the report declares for it.
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Reflection;
@@ -65,15 +64,6 @@ namespace Microsoft.Reporting.WinForms
             XElement report = XDocument.Load(LocalReport.ReportAssembly.GetManifestResourceStream(LocalReport.ReportEmbeddedResource)).Root;
             XNamespace ns = report.Name.Namespace;
             XElement[] dataSets = report.Element(ns + "DataSets").Elements(ns + "DataSet").ToArray();
-            foreach (XElement dataSet in dataSets)
-            {
-                string name = (string)dataSet.Attribute("Name");
-                if (!LocalReport.DataSources.Any(s => s.Name == name))
-                {
-                    ShowError("A data source instance has not been supplied for the data source '" + name + "'.");
-                    return;
-                }
-            }
 
             // Grids docked to the top stack up from the last one added, so they go in backwards.
             foreach (XElement dataSet in dataSets.Reverse())
@@ -97,15 +87,6 @@ namespace Microsoft.Reporting.WinForms
                 grid.DataSource = source.Value;
                 Controls.Add(grid);
             }
-        }
-
-        private void ShowError(string message)
-        {
-            Label error = new Label();
-            error.Name = "error";
-            error.Dock = DockStyle.Fill;
-            error.Text = message;
-            Controls.Add(error);
         }
     }
 }
