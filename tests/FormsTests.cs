@@ -169,6 +169,15 @@ public class FormsTests
 
         Assert.Equal("Ara", Field<TextBoxEx>(form, "imeTextBoxEx").Text);
         Assert.Equal(new object[] { "Ara", "Pudla", "Ženka" }, new[] { "Ime", "rasaNaziv", "polNaziv" }.Select(c => grid.Rows[0].Cells[c].Value));
+
+        // Each field is written as the user leaves it, which moves the renamed dog in the list.
+        Reflect.Click(form, "Edit");
+        Field<TextBoxEx>(form, "imeTextBoxEx").Text = "Zora";
+        form.ValidateChildren();
+        Field<ComboBox>(form, "polIDComboBox").SelectedValue = (short)1;
+        Reflect.Click(form, "Save");
+        Assert.Equal(new[] { "Rex Nemački ovčar", "Zora Pudla" }, SavedDogs().Rows.Cast<DogsDataSet.PasRow>().Select(r => r.Ime + " " + r.rasaNaziv).OrderBy(n => n));
+        Assert.Equal(new object[] { "Zora", "Mužjak" }, new[] { "Ime", "polNaziv" }.Select(c => grid.Rows[1].Cells[c].Value));
         form.MdiParent.Close();
     }
 

@@ -420,6 +420,12 @@ namespace Universal.Controls
         protected virtual bool OnEdit()
         {
             _savingObject = MainBindingSource.Current;
+            // Windows Forms opens the record's edit before a binding writes to it; Mono writes
+            // straight through, and a sorted list would then move the record while it is edited.
+            if (_savingObject is IEditableObject)
+            {
+                ((IEditableObject)_savingObject).BeginEdit();
+            }
 
             return true;
         }
