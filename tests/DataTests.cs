@@ -1,4 +1,3 @@
-using System.Linq;
 using Bratetra.Data;
 using Bratetra.Data.DogsDataSetTableAdapters;
 using Xunit;

@@ -6,7 +6,6 @@ using Bratetra;
 using Bratetra.Data;
 using Bratetra.Data.ReportDataSetTableAdapters;
 using Bratetra.Forms;
-using Bratetra.Reports;
 using Xunit;
 
 public class ReportTests
