@@ -83,13 +83,10 @@ namespace Bratetra.Forms
 
         /// <summary>
         /// A failed validation, or a value the data set holds unique that is already there, shows
-        /// its message and keeps the record open for correction. In a
-        /// sorted list the saved row moves to its sorted place, so the form moves with it before
-        /// the row is re-read.
+        /// its message and keeps the record open for correction.
         /// </summary>
         protected override bool OnSave(object savingObject)
         {
-            DataRow saved = ((DataRowView)MainBindingSource.Current).Row;
             try
             {
                 base.OnSave(savingObject);
@@ -101,8 +98,6 @@ namespace Bratetra.Forms
             }
 
             _tableAdapter.Update(DataTable);
-            string key = DataTable.PrimaryKey[0].ColumnName;
-            MainBindingSource.Position = MainBindingSource.Find(key, saved[key]);
             RefreshData();
 
             return true;

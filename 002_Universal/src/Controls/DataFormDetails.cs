@@ -500,6 +500,9 @@ namespace Universal.Controls
             MainBindingSource.EndEdit();
             // Mono's grids show a committed new record twice until the list is read again.
             MainBindingSource.ResetBindings(false);
+            // In a sorted list the saved record moves to its sorted place, and under Mono the
+            // binding source stays on the old position, so it is moved to the record again.
+            MainBindingSource.Position = MainBindingSource.IndexOf(savingObject);
             _dataChanged = true;
 
             return true;
