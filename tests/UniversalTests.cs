@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
@@ -82,12 +83,39 @@ public class UniversalTests
         Assert.Equal("Rex", form.Table.Rows[0]["Name"]);
         Assert.NotEqual(Color.LightSalmon, form.NameBox.BackColor);
 
+        // Save+Add saves and opens the next record: no edit or delete in the middle of it.
+        Reflect.Click(form, "AddNew");
+        form.NameBox.Text = "Ara";
+        Reflect.Click(form, "SaveAdd");
+        Assert.Equal(CurrentEditState.Insert, form.CurrentEditState);
+        Assert.False(Reflect.Get<ToolStripButton>(form, "toolStripButtonEdit").Enabled);
+        Assert.False(Reflect.Get<ToolStripButton>(form, "toolStripButtonDelete").Enabled);
+        Reflect.Click(form, "Cancel");
+        Assert.Equal(2, form.Table.Rows.Count);
+
         form.ValidationRule = ValidationRule.ValidationOff;
         Reflect.Click(form, "AddNew");
         Reflect.Click(form, "Save");
-        Assert.Equal(2, form.Table.Rows.Count);
+        Assert.Equal(3, form.Table.Rows.Count);
         Assert.Equal(CurrentEditState.None, form.CurrentEditState);
         form.Close();
+    }
+
+    [Fact]
+    public void RecordFormDialogRaisesLoadOnceAndTheDesignerKeepsChangedSettings()
+    {
+        RecordForm form = new RecordForm();
+        int loads = 0;
+        form.Load += delegate { loads++; };
+        Ui.Answer(() => form.ShowDialog((object)null), DialogResult.Cancel);
+        Assert.Equal(1, loads);
+
+        PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(form);
+        Assert.False(properties["ShowDeleteMessage"].ShouldSerializeValue(form));
+        form.ShowDeleteMessage = false;
+        form.ClearControlsOnAddNew = true;
+        Assert.True(properties["ShowDeleteMessage"].ShouldSerializeValue(form));
+        Assert.True(properties["ClearControlsOnAddNew"].ShouldSerializeValue(form));
     }
 
     static DataTable Towns()
@@ -120,6 +148,23 @@ public class UniversalTests
         Assert.Null(list.SelectedValue);
         list.SelectedValue = 1;
         Assert.Equal("11000", list.TextBox.Text);
+
+        // A new source, as a refresh gives, is searched by its own column.
+        list.DataSource = Towns();
+        list.TextBox.Text = "21101";
+        Assert.Equal(3, list.SelectedValue);
+        list.SelectedValue = 2;
+        Assert.Equal("21000", list.TextBox.Text);
+
+        // Typing before any source is bound searches nothing and later selections still show.
+        SearchList unbound = new SearchList();
+        form.Controls.Add(unbound);
+        unbound.TextMember = "postanskiBroj";
+        unbound.TextBox.Text = "11000";
+        unbound.DataSource = Towns();
+        unbound.ValueMember = "mestoID";
+        unbound.SelectedValue = 2;
+        Assert.Equal("21000", unbound.TextBox.Text);
         form.Close();
     }
 
@@ -135,6 +180,16 @@ public class UniversalTests
         Assert.Equal("", box.Text);
         box.Text = "42";
         Assert.Equal("42", box.Text);
+
+        // Copy, paste, cut and undo keys pass the filter.
+        KeyPressEventArgs paste = new KeyPressEventArgs('\x16');
+        typeof(TextBoxEx).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { paste });
+        Assert.False(paste.Handled);
+
+        box.FilterType = TextBoxEx.TextBoxExFilterType.NoFilter;
+        Assert.Equal("42", box.Text);
+        box.DecimaPlaces = 2;
+        Assert.Equal("42", box.Text);
     }
 
     [Fact]
@@ -146,9 +201,16 @@ public class UniversalTests
         grid.DataGridView.DataSource = Towns();
         form.Show();
         Ui.Pump();
-        grid.DataGridView.CurrentCell = grid.DataGridView.Rows[0].Cells[2];
+        grid.DataGridView.Columns.Add("napomena", "Napomena");
+        MethodInfo keyPress = typeof(DataGridEx).GetMethod("MainDataGridView_KeyPress", BindingFlags.NonPublic | BindingFlags.Instance);
 
-        typeof(DataGridEx).GetMethod("MainDataGridView_KeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { grid.DataGridView, new KeyPressEventArgs('n') });
+        // The empty cells of a column of the grid's own are searched too, and match nothing.
+        grid.DataGridView.CurrentCell = grid.DataGridView.Rows[0].Cells[3];
+        keyPress.Invoke(grid, new object[] { grid.DataGridView, new KeyPressEventArgs('n') });
+        Assert.Equal(0, grid.DataGridView.CurrentCell.RowIndex);
+
+        grid.DataGridView.CurrentCell = grid.DataGridView.Rows[0].Cells[2];
+        keyPress.Invoke(grid, new object[] { grid.DataGridView, new KeyPressEventArgs('n') });
         Assert.Equal(1, grid.DataGridView.CurrentCell.RowIndex);
         Assert.True(Reflect.Get<Panel>(grid, "searchPanel").Visible);
 
@@ -166,16 +228,20 @@ public class UniversalTests
         DataGridView grid = new DataGridView();
         form.Controls.Add(grid);
         grid.DataSource = Towns();
+        // Columns of the grid's own may have no name.
+        grid.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Napomena" });
+        grid.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "Ocena" });
         form.Show();
         Ui.Pump();
 
         Ui.Answer(() => new ColumnVisiblnessSetterForm().ShowDialog(grid), handler: chooser =>
         {
             Reflect.Get<ListView>(chooser, "columnsListView").Items[1].Checked = false;
+            Reflect.Get<ListView>(chooser, "columnsListView").Items[4].Checked = false;
             Reflect.Get<Button>(chooser, "okButton").PerformClick();
         });
 
-        Assert.Equal(new[] { true, false, true }, grid.Columns.Cast<DataGridViewColumn>().Select(c => c.Visible));
+        Assert.Equal(new[] { true, false, true, true, false }, grid.Columns.Cast<DataGridViewColumn>().Select(c => c.Visible));
         form.Close();
     }
 
@@ -269,6 +335,52 @@ public class UniversalTests
 
         manager.Position = 0;
         Assert.Equal("11000", code.Text);
+    }
+
+    [Fact]
+    public void ListSynchronizierKeepsSynchronizingAfterAClearValueThatDoesNotFit()
+    {
+        Form form = new Form();
+        NumericUpDown id = new NumericUpDown();
+        form.Controls.Add(id);
+        DataTable towns = Towns();
+        towns.Rows.Add(DBNull.Value, "00000", "Nepoznato");
+        ListSynchronizier synchronizier = new ListSynchronizier();
+        synchronizier.Host = form;
+        synchronizier.DataSource = towns;
+        synchronizier.WatchMember = "mestoID";
+        synchronizier.Control = id;
+        synchronizier.Property = "Value";
+        synchronizier.Event = "ValueChanged";
+        synchronizier.ClearValue = "nema";
+        CurrencyManager manager = (CurrencyManager)form.BindingContext[towns];
+
+        Assert.ThrowsAny<FormatException>(() => manager.Position = 3);
+        id.Value = 2;
+        Assert.Equal(1, manager.Position);
+    }
+
+    [Fact]
+    public void MdiChildManagerStopsWatchingOnceDisposed()
+    {
+        Form main = new Form { IsMdiContainer = true };
+        main.Show();
+        MdiChildManager manager = new MdiChildManager(main);
+        List<Form> created = new List<Form>();
+        manager.MdiChildCreated += (sender, e) => created.Add(e.MdiChild);
+        Form first = new Form { MdiParent = main };
+        first.Show();
+        Ui.Pump();
+        Assert.Equal(new[] { first }, created);
+
+        manager.Dispose();
+        Form second = new Form { MdiParent = main };
+        second.Show();
+        second.Activate();
+        Ui.Pump();
+
+        Assert.Equal(new[] { first }, created);
+        main.Close();
     }
 
     [Fact]

@@ -23,6 +23,9 @@ namespace Universal.Code
             // can wait at the same time.
             var method = _delegates[timer];
             var param = _args[timer];
+            // Stopped before the call, so a message box or dialog shown by the delegate does not
+            // let the timer tick again and run it a second time.
+            timer.Stop();
 
             try
             {
@@ -35,10 +38,7 @@ namespace Universal.Code
             }
             finally
             {
-                // The finally block stops and forgets the timer even if the call throws, so the
-                // delegate runs only once.
-                timer.Stop();
-
+                // The finally block forgets the timer even if the call throws.
                 _delegates.Remove(timer);
                 _args.Remove(timer);
                 timer.Dispose();

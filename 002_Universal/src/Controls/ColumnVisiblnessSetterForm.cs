@@ -31,9 +31,8 @@ namespace Universal.Controls
                 item = new ListViewItem();
                 item.Text = column.HeaderText;
                 item.Checked = column.Visible;
-                // The column name, not the header text, is kept so OK can look the column up again
-                // by name, since header texts may repeat or be empty.
-                item.Tag = column.Name;
+                // The column itself is kept, since header texts and names may repeat or be empty.
+                item.Tag = column;
                 columnsListView.Items.Add(item);
             }
 
@@ -43,9 +42,7 @@ namespace Universal.Controls
             {
                 foreach(ListViewItem i in columnsListView.Items)
                 {
-                    // Throws if a column was renamed or removed while the dialog was open, because
-                    // the name indexer then finds nothing.
-                    _dataGridView.Columns[(string)i.Tag].Visible = i.Checked;
+                    ((DataGridViewColumn)i.Tag).Visible = i.Checked;
                 }
             }
 

@@ -58,13 +58,14 @@ namespace Universal.Controls
                         new ControlsListEditorForm(designerHost.Container.Components,
                         designerHost.RootComponent, (ControlsList)value))
                     {                        
+                        // The form changes the list in place when it closes with OK, so the
+                        // designer is told before the dialog, while the list still holds its old
+                        // state for undo, and told of the change after it; without these calls
+                        // it would not mark the document as modified or record undo.
+                        context.OnComponentChanging();                            
                         // Show our editor.
                         if (editorService.ShowDialog(form) == DialogResult.OK)
                         {
-                            // The form changes the list in place, so the designer is told of the
-                            // change afterwards; without these calls it would not mark the
-                            // document as modified or record undo.
-                            context.OnComponentChanging();                            
                             context.OnComponentChanged();                            
                         }
                     }

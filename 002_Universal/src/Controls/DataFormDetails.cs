@@ -292,7 +292,7 @@ namespace Universal.Controls
             }
         }
         [Description("Ukoliko je true, prikazuje poruku za potvrdu brisanje pre nego sto se pozove metod za brisanje")]
-        [Browsable(true), Category("Appearance"), DefaultValue(false)]
+        [Browsable(true), Category("Appearance"), DefaultValue(true)]
         public virtual bool ShowDeleteMessage
         {
             get
@@ -305,7 +305,7 @@ namespace Universal.Controls
             }
         }
         [Description("Ukoliko je true cisti kontrole kada se dodaje novi zapis. Ukoliko je false ostavlja stare vrednosti.")]
-        [Browsable(true), Category("Appearance"), DefaultValue(true)]
+        [Browsable(true), Category("Appearance"), DefaultValue(false)]
         public virtual bool ClearControlsOnAddNew
         {
             get
@@ -680,8 +680,8 @@ namespace Universal.Controls
             }
 
             // Lines above enable Edit and Delete unconditionally. Re-running the ListChanged
-            // handler disables them again when the source is empty. The handler reads only Count,
-            // so the event arguments do not matter.
+            // handler disables them again when the source is empty. The handler reads only Count
+            // and the edit state, so the event arguments do not matter.
             if (!mode)
             {
                 MainBindingSource_ListChanged(this, new ListChangedEventArgs(ListChangedType.ItemAdded, 1));
@@ -813,10 +813,15 @@ namespace Universal.Controls
                 bind.FormattingEnabled = true;
             }
 
-            // Set before base.OnLoad so Load handlers already see true.
+            // ShowDialog runs OnLoad before the window exists and the window runs it again; Load is
+            // raised only the first time. Set before base.OnLoad so Load handlers already see true.
+            bool firstLoad = !_onLoadPassed;
             _onLoadPassed = true;
 
-            base.OnLoad(e);
+            if (firstLoad)
+            {
+                base.OnLoad(e);
+            }
         }
         /// <summary>
         /// Mono leaves out of their binding manager the bindings of controls that reached the form
@@ -884,7 +889,7 @@ namespace Universal.Controls
         {
             // Runs OnLoad before the window exists so the AccessDenied check fires early.
             // Form.ShowDialog later calls OnLoad again, so overrides of OnLoad run twice on this
-            // path.
+            // path; the Load event is raised once.
             OnLoad(EventArgs.Empty);
 
             PropertyDescriptor pd = MainBindingSource.CurrencyManager.GetItemProperties()[propertyName];
@@ -1273,8 +1278,9 @@ namespace Universal.Controls
         #region BindingSource event handler methods
 
         /// <summary>
-        /// Recomputed from Count alone. With zero or one record the navigation buttons and their
-        /// separator are hidden, and Edit and Delete need at least one record.
+        /// Recomputed from Count and the edit state. With zero or one record the navigation buttons
+        /// and their separator are hidden, and Edit and Delete need at least one record and no edit
+        /// in progress.
         /// </summary>
         private void MainBindingSource_ListChanged(object sender, ListChangedEventArgs e)
         {
@@ -1291,8 +1297,8 @@ namespace Universal.Controls
             }
             else if (MainBindingSource.Count == 1)
             {
-                toolStripButtonEdit.Enabled = true;
-                toolStripButtonDelete.Enabled = true;
+                toolStripButtonEdit.Enabled = _currentEditState == CurrentEditState.None;
+                toolStripButtonDelete.Enabled = _currentEditState == CurrentEditState.None;
 
                 toolStripButtonFirst.Visible = false;
                 toolStripButtonPrevious.Visible = false;
@@ -1302,8 +1308,8 @@ namespace Universal.Controls
             }
             else
             {
-                toolStripButtonEdit.Enabled = true;
-                toolStripButtonDelete.Enabled = true;
+                toolStripButtonEdit.Enabled = _currentEditState == CurrentEditState.None;
+                toolStripButtonDelete.Enabled = _currentEditState == CurrentEditState.None;
 
                 toolStripButtonFirst.Visible = true;
                 toolStripButtonPrevious.Visible = true;

@@ -375,7 +375,8 @@ namespace Universal.Controls
             for (int i = MainDataGridView.Rows.Count, index = _lastFoundedStringIndex; index < i; index++)
             {
                 DataGridViewRow row = MainDataGridView.Rows[index];
-                string value = row.Cells[currentColumnIndex].Value.ToString();
+                // An empty unbound cell holds null, which reads as an empty string.
+                string value = Convert.ToString(row.Cells[currentColumnIndex].Value);
                 // Values shorter than the search text cannot start with it, and Substring would
                 // throw on them.
                 if (searchTextLength <= value.Length)
@@ -534,8 +535,10 @@ namespace Universal.Controls
 
         private void columnsButton_Click(object sender, EventArgs e)
         {
-            ColumnVisiblnessSetterForm columnVisiblnessSetterForm = new ColumnVisiblnessSetterForm();
-            columnVisiblnessSetterForm.ShowDialog(MainDataGridView);
+            using (ColumnVisiblnessSetterForm columnVisiblnessSetterForm = new ColumnVisiblnessSetterForm())
+            {
+                columnVisiblnessSetterForm.ShowDialog(MainDataGridView);
+            }
         }
 
         /// <summary>

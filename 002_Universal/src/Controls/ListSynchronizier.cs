@@ -244,7 +244,7 @@ namespace Universal.Controls
         /// <summary>
         /// Changing the host forces a new data source lookup, and changing the data source forces a
         /// new member lookup. The currency manager comes from the host's BindingContext. The
-        /// earlier CurrentChanged handler stays attached.
+        /// earlier currency manager's CurrentChanged handler is detached.
         /// </summary>
         private void SetDataObjects(Form host, object dataSource, string watchMember)
         {
@@ -256,6 +256,10 @@ namespace Universal.Controls
             {
                 if (wasDataSourceChanged && dataSource != null)
                 {
+                    if (_currencyManager != null)
+                    {
+                        _currencyManager.CurrentChanged -= new EventHandler(_currencyManager_CurrentChanged);
+                    }
                     _currencyManager = ((CurrencyManager)host.BindingContext[dataSource]);
                     _currencyManager.CurrentChanged += new EventHandler(_currencyManager_CurrentChanged);
                 }
@@ -372,8 +376,12 @@ namespace Universal.Controls
 
                 MatchResult = false;
             }
-
-            _inCurrencyManagerCurrentChanged = false;
+            finally
+            {
+                // Cleared even when ClearValue cannot be converted and the exception escapes, so
+                // control-to-list synchronization keeps working.
+                _inCurrencyManagerCurrentChanged = false;
+            }
         }
 
         void ISupportInitialize.BeginInit()

@@ -218,6 +218,16 @@ namespace Universal.Controls
                     UnhookEventHandlers(child);
                 }
                 mdiChildren.Clear();
+                // The parent and the host stay open, so their events are let go as well.
+                if (parent != null)
+                {
+                    parent.MdiChildActivate -= new EventHandler(OnMdiChildActivate);
+                    parent = null;
+                }
+                if (host != null)
+                {
+                    host.ParentChanged -= new EventHandler(OnParentChanged);
+                }
                 host = null;
                 mdiChildClosed = null;
             }
@@ -347,13 +357,17 @@ namespace Universal.Controls
 
         /// <summary>
         /// Also runs directly from the Host setter with null arguments. The old parent's children
-        /// are forgotten before the new parent is scanned.
+        /// are unhooked and forgotten before the new parent is scanned.
         /// </summary>
         private void OnParentChanged(object sender, EventArgs e)
         {
             if (parent != null)
             {
                 parent.MdiChildActivate -= new EventHandler(OnMdiChildActivate);
+                foreach (Form child in mdiChildren)
+                {
+                    UnhookEventHandlers(child);
+                }
                 mdiChildren.Clear();
             }
 

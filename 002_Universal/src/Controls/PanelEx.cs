@@ -14,7 +14,7 @@ namespace Universal.Controls
         /// <summary>
         /// Цвет для заливки фона
         /// </summary>
-        [DefaultValue("White")]
+        [DefaultValue(typeof(Color), "White")]
         public Color SecondBackColor
         {
             get { return _secondBackColor; }
@@ -61,10 +61,13 @@ namespace Universal.Controls
                 // edges and two pixels in from the right and bottom edges.
                 if (_drawFrameLines)
                 {
-                    e.Graphics.DrawLine(new Pen(toColor), 0, 1, this.Width, 1);
-                    e.Graphics.DrawLine(new Pen(toColor), 1, 0, 1, this.Height);
-                    e.Graphics.DrawLine(new Pen(toColor), this.Width - 2, 0, this.Width - 2, this.Height);
-                    e.Graphics.DrawLine(new Pen(toColor), 0, this.Height - 2, this.Width, this.Height - 2);
+                    using (Pen pen = new Pen(toColor))
+                    {
+                        e.Graphics.DrawLine(pen, 0, 1, this.Width, 1);
+                        e.Graphics.DrawLine(pen, 1, 0, 1, this.Height);
+                        e.Graphics.DrawLine(pen, this.Width - 2, 0, this.Width - 2, this.Height);
+                        e.Graphics.DrawLine(pen, 0, this.Height - 2, this.Width, this.Height - 2);
+                    }
                 }
             }
             // The base call comes after the gradient so that Paint handlers draw on top of it.

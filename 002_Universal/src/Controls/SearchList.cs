@@ -204,6 +204,16 @@ namespace Universal.Controls
             GetRefDataForm(form, null);
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                // The image list is not a child control, so it is not disposed with them.
+                _imageList.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         protected override void OnResize(EventArgs e)
         {
             // The control's height always follows the combo box.
@@ -477,6 +487,9 @@ namespace Universal.Controls
                         _comboBoxCurrencyManager = (CurrencyManager)_comboBox.BindingContext[_comboBox.DataSource, _bindingMemberInfo.BindingPath];
                     else
                         _comboBoxCurrencyManager = (CurrencyManager)_comboBox.BindingContext[_comboBox.DataSource];
+                    // The cached descriptor may belong to an earlier source's list, so it is
+                    // resolved again from this manager.
+                    _textMemeberPropertyDescriptor = null;
                     // Removing before adding prevents a second subscription when BindingContext
                     // changes again on the same manager.
                     _comboBoxCurrencyManager.CurrentChanged -= new System.EventHandler(this._comboBoxCurrencyManager_CurrentChanged);
@@ -487,8 +500,9 @@ namespace Universal.Controls
         private void _textBox_TextChanged(object sender, EventArgs e)
         {
             // Skipped while selection code is writing the text box, which prevents the text and
-            // selection updates from calling each other in a loop.
-            if (_textMember == string.Empty || _inSelectedValueChanged) return;
+            // selection updates from calling each other in a loop, and before a data source gives
+            // a list to search.
+            if (_textMember == string.Empty || _inSelectedValueChanged || _comboBoxCurrencyManager == null) return;
             _inTextChanged = true;
             if (_textMemeberPropertyDescriptor == null)
             {

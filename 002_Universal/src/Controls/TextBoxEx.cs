@@ -198,8 +198,9 @@ namespace Universal.Controls
         /// <param name="e">A <see cref="T:System.Windows.Forms.KeyPressEventArgs"></see> that contains the event data.</param>
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
-            // Backspace (8) is not filtered, so the text can always be shortened.
-            if (e.KeyChar != 8) //not a "bachspace"
+            // Control characters are not filtered: Backspace, so the text can always be shortened,
+            // and the copy, paste, cut and undo shortcuts.
+            if (!char.IsControl(e.KeyChar))
             {
                 if (this._filterType != TextBoxExFilterType.NoFilter)
                 {
@@ -295,8 +296,11 @@ namespace Universal.Controls
 
                 Regex f = new Regex(this._currentFilterPattern);
                 // When the type changes, the current text is trimmed to fit the new pattern right
-                // away.
-                this.Text = f.Match(this.Text).Value;
+                // away; NoFilter keeps it.
+                if (this._filterType != TextBoxExFilterType.NoFilter)
+                {
+                    this.Text = f.Match(this.Text).Value;
+                }
             }
         }
 
@@ -348,7 +352,10 @@ namespace Universal.Controls
                 this._currentFilterPattern = GetFilterPattern(this._filterType, this._decimalPlaces);
 
                 Regex f = new Regex(this._currentFilterPattern);
-                this.Text = f.Match(this.Text).Value;
+                if (this._filterType != TextBoxExFilterType.NoFilter)
+                {
+                    this.Text = f.Match(this.Text).Value;
+                }
             }
         }
 
