@@ -63,9 +63,9 @@ namespace Bratetra.Forms
             }
             else
             {
-                // Any later refresh leaves the catalogue label showing its previous text; only the
-                // ID is cleared.
+                // The label asks for a catalogue again, as it does before one is chosen.
                 Program.MyProgramProperties.katalogID = -1;          
+                this.kataloskaGodinaLabel.Text = "Izaberite katalog!";
             }
         }
 
@@ -277,8 +277,10 @@ namespace Bratetra.Forms
 
         private void kinoloskoDrustvoLabel_Click(object sender, EventArgs e)
         {
-            KinoloskoDrustvoDataForm kinoloskoDrustvoDataForm = new KinoloskoDrustvoDataForm();
-            kinoloskoDrustvoDataForm.ShowDialog();
+            using (KinoloskoDrustvoDataForm kinoloskoDrustvoDataForm = new KinoloskoDrustvoDataForm())
+            {
+                kinoloskoDrustvoDataForm.ShowDialog();
+            }
             // Runs after the modal dialog closes, so the label shows the club name as saved.
             RefreshLabels();
         }
@@ -293,8 +295,10 @@ namespace Bratetra.Forms
                 return;
             }
 
-            IzborKatalogaForm izborKatalogaForm = new IzborKatalogaForm();
-            izborKatalogaForm.ShowDialog();
+            using (IzborKatalogaForm izborKatalogaForm = new IzborKatalogaForm())
+            {
+                izborKatalogaForm.ShowDialog();
+            }
             // Re-reads the catalogue after the selection dialog closes. If the chosen ID is not
             // found, it is reset to -1.
             RefreshLabels();
