@@ -688,7 +688,7 @@ namespace Universal.Controls
             }
         }
         /// <summary>
-        /// PerformClick on a ToolStripItem does nothing when the item is disabled or hidden, so
+        /// PerformClick(button) does nothing when the button is disabled or hidden, so
         /// shortcuts follow the edit state and Permission. Keys typed in child controls arrive here
         /// only when KeyPreview is true.
         /// </summary>
@@ -698,14 +698,14 @@ namespace Universal.Controls
             {
                 case Keys.F5:
                     {
-                        toolStripButtonAddNew.PerformClick();
+                        PerformClick(toolStripButtonAddNew);
                         e.SuppressKeyPress = true;
 
                         break;
                     }
                 case Keys.F6:
                     {
-                        toolStripButtonEdit.PerformClick();
+                        PerformClick(toolStripButtonEdit);
                         e.SuppressKeyPress = true;
 
                         break;
@@ -718,7 +718,7 @@ namespace Universal.Controls
                         {
                             Control current = ActiveControl;
 
-                            toolStripButtonDelete.PerformClick();
+                            PerformClick(toolStripButtonDelete);
                             e.SuppressKeyPress = true;
 
                             if (current != null)
@@ -731,7 +731,7 @@ namespace Universal.Controls
                     }
                 case Keys.F7:
                     {
-                        toolStripButtonSaveAdd.PerformClick();
+                        PerformClick(toolStripButtonSaveAdd);
                         e.SuppressKeyPress = true;
 
                         break;
@@ -741,11 +741,11 @@ namespace Universal.Controls
                         // Ctrl+F8 cancels, as the Cancel button's tooltip says; plain F8 saves.
                         if (e.Control)
                         {
-                            toolStripButtonCancel.PerformClick();
+                            PerformClick(toolStripButtonCancel);
                         }
                         else
                         {
-                            toolStripButtonSave.PerformClick();
+                            PerformClick(toolStripButtonSave);
                         }
                         e.SuppressKeyPress = true;
 
@@ -753,28 +753,28 @@ namespace Universal.Controls
                     }
                 case Keys.F9:
                     {
-                        toolStripButtonFirst.PerformClick();
+                        PerformClick(toolStripButtonFirst);
                         e.SuppressKeyPress = true;
 
                         break;
                     }
                 case Keys.F10:
                     {
-                        toolStripButtonPrevious.PerformClick();
+                        PerformClick(toolStripButtonPrevious);
                         e.SuppressKeyPress = true;
 
                         break;
                     }
                 case Keys.F11:
                     {
-                        toolStripButtonNext.PerformClick();
+                        PerformClick(toolStripButtonNext);
                         e.SuppressKeyPress = true;
 
                         break;
                     }
                 case Keys.F12:
                     {
-                        toolStripButtonLast.PerformClick();
+                        PerformClick(toolStripButtonLast);
                         e.SuppressKeyPress = true;
 
                         break;
@@ -785,7 +785,7 @@ namespace Universal.Controls
                         // base form.
                         if (CurrentEditState != CurrentEditState.None)
                         {
-                            toolStripButtonCancel.PerformClick();
+                            PerformClick(toolStripButtonCancel);
                             e.SuppressKeyPress = true;
                         }
 
@@ -794,6 +794,17 @@ namespace Universal.Controls
             }
 
             base.OnKeyDown(e);
+        }
+        /// <summary>
+        /// Clicks the button only when it is enabled and shown, as Windows Forms' PerformClick
+        /// does; Mono's clicks it in any state.
+        /// </summary>
+        private static void PerformClick(ToolStripButton button)
+        {
+            if (button.Enabled && button.Available)
+            {
+                button.PerformClick();
+            }
         }
         protected override void OnLoad(EventArgs e)
         {
