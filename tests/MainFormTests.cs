@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Bratetra;
 using Bratetra.Data;
@@ -178,17 +177,16 @@ public class MainFormTests
         Ui.Enter(form, "nodeKatalog");
         DataFormDetails katalog = (DataFormDetails)form.MdiChildren[0];
         TextBoxEx naziv = Reflect.Get<TextBoxEx>(katalog, "nazivKatalogaTextBoxEx");
-        Action<Keys> press = keys => typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(katalog, new object[] { new KeyEventArgs(keys) });
 
         Reflect.Click(katalog, "Edit");
         naziv.Text = "Proleće";
-        press(Keys.Control | Keys.F8);
+        Reflect.Press(katalog, Keys.Control | Keys.F8);
         Assert.Equal(CurrentEditState.None, katalog.CurrentEditState);
         Assert.Equal("Jesen", naziv.Text);
 
         Reflect.Click(katalog, "Edit");
         naziv.Text = "Zima";
-        press(Keys.F8);
+        Reflect.Press(katalog, Keys.F8);
         DogsDataSet.KatalogDataTable saved = new DogsDataSet().Katalog;
         new Bratetra.Data.DogsDataSetTableAdapters.KatalogTableAdapter().Fill(saved);
         Assert.Equal("Zima", saved.Rows[0]["nazivKataloga"]);

@@ -122,6 +122,14 @@ static class Reflect
         Get<ToolStripButton>(form, "toolStripButton" + button).PerformClick();
         Ui.Pump();
     }
+
+    /// <summary>
+    /// A key pressed on the form, as its shortcuts receive it.
+    /// </summary>
+    public static void Press(Control form, Keys keys)
+    {
+        typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { new KeyEventArgs(keys) });
+    }
 }
 
 /// <summary>

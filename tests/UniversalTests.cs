@@ -90,8 +90,7 @@ public class UniversalTests
         Assert.Equal(CurrentEditState.Insert, form.CurrentEditState);
         Assert.False(Reflect.Get<ToolStripButton>(form, "toolStripButtonEdit").Enabled);
         Assert.False(Reflect.Get<ToolStripButton>(form, "toolStripButtonDelete").Enabled);
-        KeyEventArgs delete = new KeyEventArgs(Keys.Control | Keys.Delete);
-        Assert.Empty(Ui.Answer(() => typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { delete }), DialogResult.Yes));
+        Assert.Empty(Ui.Answer(() => Reflect.Press(form, Keys.Control | Keys.Delete), DialogResult.Yes));
         Assert.Equal(CurrentEditState.Insert, form.CurrentEditState);
         Reflect.Click(form, "Cancel");
         Assert.Equal(2, form.Table.Rows.Count);
