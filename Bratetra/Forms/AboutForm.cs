@@ -77,7 +77,7 @@ namespace Bratetra.Forms
         /// over a form at (400,200) gives (100,100).
         /// </summary>
         private System.Drawing.Point _startPoint;
-        private System.Windows.Forms.Timer t = new System.Windows.Forms.Timer();
+        private System.Windows.Forms.Timer _fadeTimer = new System.Windows.Forms.Timer();
         private bool _canProccede = true;
         private double _opacity = 0.0d;
         private double _inc = 0.05d;
@@ -86,13 +86,13 @@ namespace Bratetra.Forms
         public AboutForm()
         {
             InitializeComponent();
-            t.Interval = _interval;
-            t.Tick += new EventHandler(t_Tick);
-            t.Start();
+            _fadeTimer.Interval = _interval;
+            _fadeTimer.Tick += new EventHandler(fadeTimer_Tick);
+            _fadeTimer.Start();
             // Overrides the designer's 0.5 so the fade starts invisible.
             this.Opacity = 0d;
 
-            this.bratetraVersionLabel.Text = System.Windows.Forms.Application.ProductVersion.ToString();
+            this.bratetraVersionLabel.Text = System.Windows.Forms.Application.ProductVersion;
         }
 
         public AboutForm(ThreadStart threadDelegate)
@@ -101,12 +101,12 @@ namespace Bratetra.Forms
             // Runs the delegate on its own thread alongside the fade, without waiting for it.
             if (threadDelegate != null)
             {
-                Thread t = new Thread(threadDelegate);
-                t.Start();
+                Thread thread = new Thread(threadDelegate);
+                thread.Start();
             }
         }
 
-        private void t_Tick(object sender, EventArgs e)
+        private void fadeTimer_Tick(object sender, EventArgs e)
         {
             if (_canProccede)
             {
@@ -118,8 +118,8 @@ namespace Bratetra.Forms
                 // closes at 3, after about 60 ticks (1.2 s).
                 if (_opacity >= 3d)
                 {
-                    t.Stop();
-                    t.Dispose();
+                    _fadeTimer.Stop();
+                    _fadeTimer.Dispose();
                     this.Close();
                 }
                 _canProccede = true;
