@@ -127,7 +127,7 @@ public class MainFormTests
         seed.Katalog(2026, "Jesen");
         seed.Katalog(2027, "Proleće");
         MainForm form = Open();
-        Button close = Reflect.Get<Button>(Reflect.Get<MdiTabManager>(form, "mdiTabManager2"), "_closeButton");
+        Button close = Reflect.Get<Button>(Reflect.Get<MdiTabManager>(form, "mdiTabManager"), "_closeButton");
 
         Ui.Enter(form, "nodeKatalog");
         DataGridView grid = Reflect.Get<DataGridEx>(form.MdiChildren[0], "dataGridEx").DataGridView;
@@ -224,7 +224,7 @@ public class MainFormTests
         Assert.Equal(new[] { "KatalogDataForm" }, form.MdiChildren.Select(f => f.Name));
 
         Ui.Enter(form, "nodeReportKatalog");
-        MdiTabManager manager = Reflect.Get<MdiTabManager>(form, "mdiTabManager2");
+        MdiTabManager manager = Reflect.Get<MdiTabManager>(form, "mdiTabManager");
         ToolStrip tabs = Reflect.Get<ToolStrip>(manager, "_toolStrip");
         Assert.Equal(new[] { "Katalog", "Izveštaj - Katalog" }, tabs.Items.OfType<ToolStripButton>().Select(b => b.Text));
         Button close = Reflect.Get<Button>(manager, "_closeButton");
@@ -235,7 +235,7 @@ public class MainFormTests
 
         Reflect.Get<ToolStripButton>(form, "StartToolStripButton").PerformClick();
         Assert.False(tree.Visible);
-        Assert.False(Reflect.Get<Splitter>(form, "splitter1").Visible);
+        Assert.False(Reflect.Get<Splitter>(form, "mainSplitter").Visible);
         Reflect.Get<ToolStripButton>(form, "StartToolStripButton").PerformClick();
         Assert.True(tree.Visible);
         form.Close();

@@ -44,19 +44,19 @@ namespace Bratetra.Forms
             this.mainToolStrip = new System.Windows.Forms.ToolStrip();
             this.StartToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.toolStripButtonMain = new System.Windows.Forms.ToolStripButton();
-            this.splitter1 = new System.Windows.Forms.Splitter();
+            this.mainSplitter = new System.Windows.Forms.Splitter();
             this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton3 = new System.Windows.Forms.ToolStripButton();
-            this.mdiTabManager2 = new Universal.Controls.MdiTabManager();
+            this.mdiTabManager = new Universal.Controls.MdiTabManager();
             this.topPanel = new System.Windows.Forms.FlowLayoutPanel();
             this.kinoloskoDrustvoTextLabel = new System.Windows.Forms.Label();
             this.kinoloskoDrustvoLabel = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
+            this.kataloskaGodinaTextLabel = new System.Windows.Forms.Label();
             this.kataloskaGodinaLabel = new System.Windows.Forms.Label();
             this.helpProvider = new System.Windows.Forms.HelpProvider();
             this.mainToolStrip.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.mdiTabManager2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mdiTabManager)).BeginInit();
             this.topPanel.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -170,14 +170,14 @@ namespace Bratetra.Forms
             this.toolStripButtonMain.TextDirection = System.Windows.Forms.ToolStripTextDirection.Vertical90;
             this.toolStripButtonMain.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             // 
-            // splitter1
+            // mainSplitter
             // 
-            this.splitter1.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
-            this.splitter1.Location = new System.Drawing.Point(254, 39);
-            this.splitter1.Name = "splitter1";
-            this.splitter1.Size = new System.Drawing.Size(5, 527);
-            this.splitter1.TabIndex = 7;
-            this.splitter1.TabStop = false;
+            this.mainSplitter.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
+            this.mainSplitter.Location = new System.Drawing.Point(254, 39);
+            this.mainSplitter.Name = "mainSplitter";
+            this.mainSplitter.Size = new System.Drawing.Size(5, 527);
+            this.mainSplitter.TabIndex = 7;
+            this.mainSplitter.TabStop = false;
             // 
             // toolStripButton1
             // 
@@ -207,22 +207,22 @@ namespace Bratetra.Forms
             this.toolStripButton3.Size = new System.Drawing.Size(21, 20);
             this.toolStripButton3.Text = "toolStripButton3";
             // 
-            // mdiTabManager2
+            // mdiTabManager
             // 
-            this.mdiTabManager2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.mdiTabManager2.Host = this;
-            this.mdiTabManager2.Location = new System.Drawing.Point(259, 39);
-            this.mdiTabManager2.Name = "mdiTabManager2";
-            this.mdiTabManager2.Size = new System.Drawing.Size(533, 23);
-            this.mdiTabManager2.TabIndex = 20;
-            this.mdiTabManager2.Text = "mdiTabManager2";
+            this.mdiTabManager.Dock = System.Windows.Forms.DockStyle.Top;
+            this.mdiTabManager.Host = this;
+            this.mdiTabManager.Location = new System.Drawing.Point(259, 39);
+            this.mdiTabManager.Name = "mdiTabManager";
+            this.mdiTabManager.Size = new System.Drawing.Size(533, 23);
+            this.mdiTabManager.TabIndex = 20;
+            this.mdiTabManager.Text = "mdiTabManager";
             // 
             // topPanel
             // 
             this.topPanel.BackColor = System.Drawing.SystemColors.Highlight;
             this.topPanel.Controls.Add(this.kinoloskoDrustvoTextLabel);
             this.topPanel.Controls.Add(this.kinoloskoDrustvoLabel);
-            this.topPanel.Controls.Add(this.label2);
+            this.topPanel.Controls.Add(this.kataloskaGodinaTextLabel);
             this.topPanel.Controls.Add(this.kataloskaGodinaLabel);
             this.topPanel.Dock = System.Windows.Forms.DockStyle.Top;
             this.topPanel.Location = new System.Drawing.Point(0, 0);
@@ -259,18 +259,18 @@ namespace Bratetra.Forms
             this.kinoloskoDrustvoLabel.Click += new System.EventHandler(this.kinoloskoDrustvoLabel_Click);
             this.kinoloskoDrustvoLabel.MouseEnter += new System.EventHandler(this.userLabel_Enter);
             // 
-            // label2
+            // kataloskaGodinaTextLabel
             // 
-            this.label2.AutoSize = true;
-            this.label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label2.ForeColor = System.Drawing.Color.White;
-            this.label2.Location = new System.Drawing.Point(260, 0);
-            this.label2.Name = "label2";
-            this.label2.Padding = new System.Windows.Forms.Padding(0, 10, 0, 0);
-            this.label2.Size = new System.Drawing.Size(69, 30);
-            this.label2.TabIndex = 0;
-            this.label2.Text = "katalog :";
-            this.label2.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.kataloskaGodinaTextLabel.AutoSize = true;
+            this.kataloskaGodinaTextLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.kataloskaGodinaTextLabel.ForeColor = System.Drawing.Color.White;
+            this.kataloskaGodinaTextLabel.Location = new System.Drawing.Point(260, 0);
+            this.kataloskaGodinaTextLabel.Name = "kataloskaGodinaTextLabel";
+            this.kataloskaGodinaTextLabel.Padding = new System.Windows.Forms.Padding(0, 10, 0, 0);
+            this.kataloskaGodinaTextLabel.Size = new System.Drawing.Size(69, 30);
+            this.kataloskaGodinaTextLabel.TabIndex = 0;
+            this.kataloskaGodinaTextLabel.Text = "katalog :";
+            this.kataloskaGodinaTextLabel.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
             // kataloskaGodinaLabel
             // 
@@ -299,8 +299,8 @@ namespace Bratetra.Forms
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.SystemColors.GradientActiveCaption;
             this.ClientSize = new System.Drawing.Size(792, 566);
-            this.Controls.Add(this.mdiTabManager2);
-            this.Controls.Add(this.splitter1);
+            this.Controls.Add(this.mdiTabManager);
+            this.Controls.Add(this.mainSplitter);
             this.Controls.Add(this.mainTreeView);
             this.Controls.Add(this.mainToolStrip);
             this.Controls.Add(this.topPanel);
@@ -317,7 +317,7 @@ namespace Bratetra.Forms
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.mainToolStrip.ResumeLayout(false);
             this.mainToolStrip.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.mdiTabManager2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mdiTabManager)).EndInit();
             this.topPanel.ResumeLayout(false);
             this.topPanel.PerformLayout();
             this.ResumeLayout(false);
@@ -330,15 +330,15 @@ namespace Bratetra.Forms
         private System.Windows.Forms.TreeView mainTreeView;
         private System.Windows.Forms.ToolStrip mainToolStrip;
         private System.Windows.Forms.ToolStripButton toolStripButtonMain;
-        private System.Windows.Forms.Splitter splitter1;
-        private Universal.Controls.MdiTabManager mdiTabManager2;
+        private System.Windows.Forms.Splitter mainSplitter;
+        private Universal.Controls.MdiTabManager mdiTabManager;
         private System.Windows.Forms.ToolStripButton toolStripButton1;
         private System.Windows.Forms.ToolStripButton toolStripButton2;
         private System.Windows.Forms.ToolStripButton toolStripButton3;
         private System.Windows.Forms.ToolStripButton StartToolStripButton;
         private System.Windows.Forms.FlowLayoutPanel topPanel;
         private System.Windows.Forms.Label kinoloskoDrustvoLabel;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label kataloskaGodinaTextLabel;
         private System.Windows.Forms.Label kataloskaGodinaLabel;
         private System.Windows.Forms.ImageList mainImageList;
         private System.Windows.Forms.Label kinoloskoDrustvoTextLabel;

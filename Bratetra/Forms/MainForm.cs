@@ -272,7 +272,7 @@ namespace Bratetra.Forms
         {
             // The splitter is hidden together with the tree so no empty drag bar is left behind.
             this.mainTreeView.Visible = this.StartToolStripButton.Checked;
-            this.splitter1.Visible = this.StartToolStripButton.Checked;
+            this.mainSplitter.Visible = this.StartToolStripButton.Checked;
         }
 
         private void kinoloskoDrustvoLabel_Click(object sender, EventArgs e)
