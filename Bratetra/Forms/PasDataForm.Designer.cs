@@ -71,14 +71,14 @@ namespace Bratetra.Forms
             this.rasaBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.odgajivacGroupBox = new System.Windows.Forms.GroupBox();
             this.odgajivacDrzavaIDSearchList = new Universal.Controls.SearchList();
-            this.drzavaBindingSource1 = new System.Windows.Forms.BindingSource(this.components);
+            this.odgajivacDrzavaBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.odgajivacMestoIDSearchList = new Universal.Controls.SearchList();
-            this.mestoBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.odgajivacMestoBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.vlasnikGroupBox = new System.Windows.Forms.GroupBox();
             this.vlasnikDrzavaIDSearchList = new Universal.Controls.SearchList();
-            this.drzavaBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.vlasnikDrzavaBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.vlasnikMestoIDSearchList = new Universal.Controls.SearchList();
-            this.mestoBindingSource1 = new System.Windows.Forms.BindingSource(this.components);
+            this.vlasnikMestoBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.datumRodjenjaDateTimePickerEx = new Universal.Controls.DateTimePickerEx();
             this.rasaTableAdapter = new Bratetra.Data.DogsDataSetTableAdapters.RasaTableAdapter();
             this.fCIGrupaTableAdapter = new Bratetra.Data.DogsDataSetTableAdapters.FCIGrupaTableAdapter();
@@ -118,11 +118,11 @@ namespace Bratetra.Forms
             ((System.ComponentModel.ISupportInitialize)(this.fciGrupaBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.rasaBindingSource)).BeginInit();
             this.odgajivacGroupBox.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.drzavaBindingSource1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.mestoBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.odgajivacDrzavaBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.odgajivacMestoBindingSource)).BeginInit();
             this.vlasnikGroupBox.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.drzavaBindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.mestoBindingSource1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vlasnikDrzavaBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vlasnikMestoBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.polBindingSource)).BeginInit();
             this.SuspendLayout();
             // 
@@ -634,7 +634,7 @@ namespace Bratetra.Forms
             this.odgajivacDrzavaIDSearchList.ComboBox.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
             this.odgajivacDrzavaIDSearchList.ComboBox.BackColor = System.Drawing.SystemColors.Window;
             this.odgajivacDrzavaIDSearchList.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.MainBindingSource, "odgajivacDrzavaID", true));
-            this.odgajivacDrzavaIDSearchList.DataSource = this.drzavaBindingSource1;
+            this.odgajivacDrzavaIDSearchList.DataSource = this.odgajivacDrzavaBindingSource;
             this.odgajivacDrzavaIDSearchList.DisplayMember = "drzavaNaziv";
             this.odgajivacDrzavaIDSearchList.InnerBackColor = System.Drawing.SystemColors.Window;
             this.odgajivacDrzavaIDSearchList.Location = new System.Drawing.Point(62, 65);
@@ -649,10 +649,10 @@ namespace Bratetra.Forms
             this.odgajivacDrzavaIDSearchList.SelectedValueChanged += new System.EventHandler(this.odgajivacDrzavaIDSearchList_SelectedValueChanged);
             this.odgajivacDrzavaIDSearchList.LinkButtonClick += new Universal.Controls.LinkButtonClickDelegate(this.odgajivacDrzavaIDSearchList_LinkButtonClick);
             // 
-            // drzavaBindingSource1
+            // odgajivacDrzavaBindingSource
             // 
-            this.drzavaBindingSource1.DataMember = "Drzava";
-            this.drzavaBindingSource1.DataSource = this.dogsDataSet;
+            this.odgajivacDrzavaBindingSource.DataMember = "Drzava";
+            this.odgajivacDrzavaBindingSource.DataSource = this.dogsDataSet;
             // 
             // odgajivacMestoIDSearchList
             // 
@@ -663,7 +663,7 @@ namespace Bratetra.Forms
             this.odgajivacMestoIDSearchList.ComboBox.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
             this.odgajivacMestoIDSearchList.ComboBox.BackColor = System.Drawing.SystemColors.Window;
             this.odgajivacMestoIDSearchList.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.MainBindingSource, "OdgajivacMestoID", true));
-            this.odgajivacMestoIDSearchList.DataSource = this.mestoBindingSource;
+            this.odgajivacMestoIDSearchList.DataSource = this.odgajivacMestoBindingSource;
             this.odgajivacMestoIDSearchList.DisplayMember = "mestoNaziv";
             this.odgajivacMestoIDSearchList.InnerBackColor = System.Drawing.SystemColors.Window;
             this.odgajivacMestoIDSearchList.Location = new System.Drawing.Point(62, 92);
@@ -677,10 +677,10 @@ namespace Bratetra.Forms
             this.odgajivacMestoIDSearchList.ValueMember = "mestoID";
             this.odgajivacMestoIDSearchList.LinkButtonClick += new Universal.Controls.LinkButtonClickDelegate(this.odgajivacMestoIDSearchList_LinkButtonClick);
             // 
-            // mestoBindingSource
+            // odgajivacMestoBindingSource
             // 
-            this.mestoBindingSource.DataMember = "Mesto";
-            this.mestoBindingSource.DataSource = this.dogsDataSet;
+            this.odgajivacMestoBindingSource.DataMember = "Mesto";
+            this.odgajivacMestoBindingSource.DataSource = this.dogsDataSet;
             // 
             // vlasnikGroupBox
             // 
@@ -713,7 +713,7 @@ namespace Bratetra.Forms
             this.vlasnikDrzavaIDSearchList.ComboBox.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
             this.vlasnikDrzavaIDSearchList.ComboBox.BackColor = System.Drawing.SystemColors.Window;
             this.vlasnikDrzavaIDSearchList.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.MainBindingSource, "vlasnikDrzavaID", true));
-            this.vlasnikDrzavaIDSearchList.DataSource = this.drzavaBindingSource;
+            this.vlasnikDrzavaIDSearchList.DataSource = this.vlasnikDrzavaBindingSource;
             this.vlasnikDrzavaIDSearchList.DisplayMember = "drzavaNaziv";
             this.vlasnikDrzavaIDSearchList.InnerBackColor = System.Drawing.SystemColors.Window;
             this.vlasnikDrzavaIDSearchList.Location = new System.Drawing.Point(62, 66);
@@ -728,10 +728,10 @@ namespace Bratetra.Forms
             this.vlasnikDrzavaIDSearchList.SelectedValueChanged += new System.EventHandler(this.vlasnikDrzavaIDSearchList_SelectedValueChanged);
             this.vlasnikDrzavaIDSearchList.LinkButtonClick += new Universal.Controls.LinkButtonClickDelegate(this.vlasnikDrzavaIDSearchList_LinkButtonClick);
             // 
-            // drzavaBindingSource
+            // vlasnikDrzavaBindingSource
             // 
-            this.drzavaBindingSource.DataMember = "Drzava";
-            this.drzavaBindingSource.DataSource = this.dogsDataSet;
+            this.vlasnikDrzavaBindingSource.DataMember = "Drzava";
+            this.vlasnikDrzavaBindingSource.DataSource = this.dogsDataSet;
             // 
             // vlasnikMestoIDSearchList
             // 
@@ -742,7 +742,7 @@ namespace Bratetra.Forms
             this.vlasnikMestoIDSearchList.ComboBox.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
             this.vlasnikMestoIDSearchList.ComboBox.BackColor = System.Drawing.SystemColors.Window;
             this.vlasnikMestoIDSearchList.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.MainBindingSource, "VlasnikMestoID", true));
-            this.vlasnikMestoIDSearchList.DataSource = this.mestoBindingSource1;
+            this.vlasnikMestoIDSearchList.DataSource = this.vlasnikMestoBindingSource;
             this.vlasnikMestoIDSearchList.DisplayMember = "mestoNaziv";
             this.vlasnikMestoIDSearchList.InnerBackColor = System.Drawing.SystemColors.Window;
             this.vlasnikMestoIDSearchList.Location = new System.Drawing.Point(62, 93);
@@ -756,10 +756,10 @@ namespace Bratetra.Forms
             this.vlasnikMestoIDSearchList.ValueMember = "mestoID";
             this.vlasnikMestoIDSearchList.LinkButtonClick += new Universal.Controls.LinkButtonClickDelegate(this.vlasnikMestoIDSearchList_LinkButtonClick);
             // 
-            // mestoBindingSource1
+            // vlasnikMestoBindingSource
             // 
-            this.mestoBindingSource1.DataMember = "Mesto";
-            this.mestoBindingSource1.DataSource = this.dogsDataSet;
+            this.vlasnikMestoBindingSource.DataMember = "Mesto";
+            this.vlasnikMestoBindingSource.DataSource = this.dogsDataSet;
             // 
             // datumRodjenjaDateTimePickerEx
             // 
@@ -842,12 +842,12 @@ namespace Bratetra.Forms
             ((System.ComponentModel.ISupportInitialize)(this.rasaBindingSource)).EndInit();
             this.odgajivacGroupBox.ResumeLayout(false);
             this.odgajivacGroupBox.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.drzavaBindingSource1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.mestoBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.odgajivacDrzavaBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.odgajivacMestoBindingSource)).EndInit();
             this.vlasnikGroupBox.ResumeLayout(false);
             this.vlasnikGroupBox.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.drzavaBindingSource)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.mestoBindingSource1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vlasnikDrzavaBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vlasnikMestoBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.polBindingSource)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -879,9 +879,9 @@ namespace Bratetra.Forms
         private Bratetra.Data.DogsDataSetTableAdapters.FCIGrupaTableAdapter fCIGrupaTableAdapter;
         private Universal.Controls.SearchList odgajivacMestoIDSearchList;
         private Universal.Controls.SearchList vlasnikMestoIDSearchList;
-        private System.Windows.Forms.BindingSource mestoBindingSource;
+        private System.Windows.Forms.BindingSource odgajivacMestoBindingSource;
         private Bratetra.Data.DogsDataSetTableAdapters.MestoTableAdapter mestoTableAdapter;
-        private System.Windows.Forms.BindingSource mestoBindingSource1;
+        private System.Windows.Forms.BindingSource vlasnikMestoBindingSource;
         private System.Windows.Forms.BindingSource kategorijaBindingSource;
         private System.Windows.Forms.BindingSource fciGrupaBindingSource;
         private System.Windows.Forms.BindingSource rasaBindingSource;
@@ -892,8 +892,8 @@ namespace Bratetra.Forms
         private Bratetra.Data.DogsDataSetTableAdapters.PolTableAdapter polTableAdapter;
         private Universal.Controls.SearchList vlasnikDrzavaIDSearchList;
         private Universal.Controls.SearchList odgajivacDrzavaIDSearchList;
-        private System.Windows.Forms.BindingSource drzavaBindingSource;
+        private System.Windows.Forms.BindingSource vlasnikDrzavaBindingSource;
         private Bratetra.Data.DogsDataSetTableAdapters.DrzavaTableAdapter drzavaTableAdapter;
-        private System.Windows.Forms.BindingSource drzavaBindingSource1;
+        private System.Windows.Forms.BindingSource odgajivacDrzavaBindingSource;
     }
 }

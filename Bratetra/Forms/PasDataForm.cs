@@ -116,7 +116,7 @@ namespace Bratetra.Forms
         private void odgajivacDrzavaIDSearchList_SelectedValueChanged(object sender, EventArgs e)
         {
             if (odgajivacDrzavaIDSearchList.SelectedValue != null)
-                mestoBindingSource.Filter = "drzavaID = " + odgajivacDrzavaIDSearchList.SelectedValue.ToString();
+                odgajivacMestoBindingSource.Filter = "drzavaID = " + odgajivacDrzavaIDSearchList.SelectedValue.ToString();
         }
 
         /// <summary>
@@ -126,7 +126,7 @@ namespace Bratetra.Forms
         private void vlasnikDrzavaIDSearchList_SelectedValueChanged(object sender, EventArgs e)
         {
             if (vlasnikDrzavaIDSearchList.SelectedValue != null)
-                mestoBindingSource1.Filter = "drzavaID = " + vlasnikDrzavaIDSearchList.SelectedValue.ToString();
+                vlasnikMestoBindingSource.Filter = "drzavaID = " + vlasnikDrzavaIDSearchList.SelectedValue.ToString();
         }
 
         private void kategorijaSearchList_LinkButtonClick(EventArgs e)
