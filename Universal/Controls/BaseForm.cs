@@ -9,7 +9,7 @@ namespace Universal.Controls
     /// </summary>
     public class BaseForm : Form
     {
-        private Timer t;
+        private Timer _fadeTimer;
         public BaseForm():base()
         {
             // KeyPreview sends key presses to the form before the focused control, so Enter,
@@ -51,21 +51,21 @@ namespace Universal.Controls
 
                 // Each 20 ms tick adds 0.1 to the opacity.
                 _inc = 0.1;
-                t = new Timer();
-                t.Interval = 20;
-                t.Tick += new EventHandler(tFadeIn_Tick);
-                t.Start();
+                _fadeTimer = new Timer();
+                _fadeTimer.Interval = 20;
+                _fadeTimer.Tick += new EventHandler(fadeTimer_Tick);
+                _fadeTimer.Start();
             }
             base.OnShown(e);
         }
         protected override void OnClosed(EventArgs e)
         {
             // Stops the fade timer if the form closes before the fade has finished.
-            if (t != null)
+            if (_fadeTimer != null)
             {
-                t.Stop();
-                t.Dispose();
-                t = null;
+                _fadeTimer.Stop();
+                _fadeTimer.Dispose();
+                _fadeTimer = null;
             }
             base.OnClosed(e);
         }
@@ -78,7 +78,7 @@ namespace Universal.Controls
         #endregion Opacity
         
 
-        private void tFadeIn_Tick(object sender, EventArgs e)
+        private void fadeTimer_Tick(object sender, EventArgs e)
         {
   
             // The flag makes a tick that arrives while the previous one is still running do
@@ -95,8 +95,8 @@ namespace Universal.Controls
                 // comes on the eleventh tick. Form.Opacity caps anything above 1.
                 if (_opacity >= 1)
                 {
-                    t.Stop();
-                    t.Dispose();
+                    _fadeTimer.Stop();
+                    _fadeTimer.Dispose();
                 }
                 _canProccede = true;
             }
