@@ -1092,7 +1092,6 @@ namespace Universal.Controls
         /// </summary>
         private void GetControlPropertyValue()
         {
-            PropertyDescriptorCollection pdc = MainBindingSource.CurrencyManager.GetItemProperties();
             PropertyDescriptor pr;
             object controlValue;
 
@@ -1120,18 +1119,17 @@ namespace Universal.Controls
         /// </summary>
         private void SetControlPropertyValue()
         {
-            PropertyDescriptorCollection pdc = MainBindingSource.CurrencyManager.GetItemProperties();
             PropertyDescriptor pr;
-            object va;
+            object controlValue;
             foreach (Binding bind in MainBindingSource.CurrencyManager.Bindings)
             {
                 pr = TypeDescriptor.GetProperties(bind.Control)[bind.PropertyName];
                 if (_controlsValueProperty.ContainsKey(bind.Control))
                 {
-                    va = _controlsValueProperty[bind.Control];
-                    if (va != null)
+                    controlValue = _controlsValueProperty[bind.Control];
+                    if (controlValue != null)
                     {
-                        pr.SetValue(bind.Control, va);
+                        pr.SetValue(bind.Control, controlValue);
                     }
                 }
             }
