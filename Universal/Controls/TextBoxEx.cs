@@ -145,14 +145,14 @@ namespace Universal.Controls
                 }
                 else
                 {
-                    Regex rj = new Regex(this._currentFilterPattern);
+                    Regex f = new Regex(this._currentFilterPattern);
                     // Match returns the first match, which may be shorter than the text; for
                     // example "12a3" with WholeNumber becomes "12".
-                    string nt = rj.Match(this.Text).Value;
-                    if (nt != this.Text)
+                    string matchedText = f.Match(this.Text).Value;
+                    if (matchedText != this.Text)
                     {
                         this._changeInPorgress = true;
-                        this.Text = nt;
+                        this.Text = matchedText;
                     }
                 }
             }
@@ -211,14 +211,14 @@ namespace Universal.Controls
                     sb.Append(e.KeyChar);
                     sb.Append(this.Text.Substring(this.SelectionStart + this.SelectionLength));
 
-                    string key = sb.ToString();
+                    string newText = sb.ToString();
                         
 
-                    Regex rj = new Regex(this._currentFilterPattern);
+                    Regex f = new Regex(this._currentFilterPattern);
 
                     // A key is rejected with a beep unless the pattern's first match covers the
                     // whole resulting text.
-                    if (rj.Match(key).Value != key)
+                    if (f.Match(newText).Value != newText)
                     {
                         e.Handled = true;
                         SystemSounds.Beep.Play();
