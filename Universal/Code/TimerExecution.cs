@@ -42,7 +42,6 @@ namespace Universal.Code
                 _delegates.Remove(timer);
                 _args.Remove(timer);
                 timer.Dispose();
-                timer = null;
             }
         }
 

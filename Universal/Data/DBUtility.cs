@@ -35,10 +35,10 @@ namespace Universal.Data
                 myCommand.Parameters.Add(sp);
             }
             SqlDataAdapter adapter = new SqlDataAdapter(myCommand);
-            DataTable ds = new DataTable();
+            DataTable dataTable = new DataTable();
             // Fill opens the connection if it is closed and closes it again afterwards.
-            adapter.Fill(ds);
-            return ds;
+            adapter.Fill(dataTable);
+            return dataTable;
         }
 
         /// <summary>
